@@ -1,0 +1,9 @@
+namespace Encripcion.Interfaces
+{
+    public interface IEncrypt
+    {
+        string Encrypt(string data);
+
+        string Decrypt(string data);
+    }
+}
