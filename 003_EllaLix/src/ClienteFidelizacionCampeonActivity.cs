@@ -12,7 +12,7 @@ using EllaLix.Resources.Control;
 using EllaLix.Resources.Model;
 using Android.Support.V7.Widget;
 using Typeface = Android.Graphics.Typeface;
-using EllaLix.Resources.Comon;
+using Toolbar = Android.Support.V7.Widget.Toolbar;
 using System.Collections.Generic;
 using Android.Content;
 using System.Timers;

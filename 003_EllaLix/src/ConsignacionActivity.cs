@@ -202,11 +202,12 @@ namespace EllaLix
             // With an empty list the label keeps this zero value.
             TextViewValorConsignado.Text = "Valor consignado: 0";
 
+            decimal totalConsignado = 0;
             for (int i = 0; i < lista.Count; i++)
             {
-                // Each entry's notes plus coins replaces the label text, so after the loop it
-                // shows the sum of the last entry, e.g. 20000 + 500 gives "$20,500.00".
-                decimal totalConsignado = lista[i].billetes + lista[i].monedas;
+                // Each entry's notes plus coins add to the shift's total, e.g. 20000 + 500 and
+                // then 50000 give "$70,500.00".
+                totalConsignado += lista[i].billetes + lista[i].monedas;
 
                 // Currency is formatted with a fixed en-US culture, independent of the device
                 // locale.

@@ -27,7 +27,7 @@ namespace EllaLix
                 Console.WriteLine("URL URL OBDARIX " + miCadenaServicio);
                 System.ServiceModel.EndpointAddress direccionEndPoint = new System.ServiceModel.EndpointAddress(miCadenaServicio);
 
-                ServiciosObdarixClientServicio.ServiciosObdarixClient servicio = new ServiciosObdarixClientServicio.ServiciosObdarixClient
+                ServiciosObdarixClient servicio = new ServiciosObdarixClient
                     (miBasicHttpBinding, direccionEndPoint);
                 
                 servicio.ClientCredentials.UserName.UserName = "<USUARIO_SERVICIO>";

@@ -8,7 +8,6 @@ using Android.Support.V7.Widget;
 using Android.Text;
 using Plugin.Connectivity;
 using Newtonsoft.Json;
-using ZXing.Mobile;
 using IOTMensajes;
 using Android.Views;
 

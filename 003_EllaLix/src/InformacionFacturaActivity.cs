@@ -19,7 +19,6 @@ using Java.Nio;
 using System.Security.Cryptography;
 using System.Text;
 using Android.Views.InputMethods;
-using EllaLix.Resources.EstacionServiceIntegracion;
 
 namespace EllaLix
 {

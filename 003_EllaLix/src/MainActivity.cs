@@ -20,6 +20,9 @@ using Android.Provider;
 using EllaLix.Resources.Control;
 using EllaLix.WSEllaLix;
 using EllaLix.Resources.Model;
+using Terminal = EllaLix.Resources.Model.Terminal;
+using Estacion = EllaLix.Resources.Model.Estacion;
+using Turno = EllaLix.Resources.Model.Turno;
 using System.Security.Cryptography;
 using Java.IO;
 using Android.Net;
@@ -815,7 +818,7 @@ namespace EllaLix
 
                 if (bIsReachable)
                 {
-                    vgPreferencias.setIpWebService("192.168.100.124");
+                    vgPreferencias.setIpWebService(resources.GetString(Resource.String.IPWEBSERVICE));
                 }
 
                 string vlAndroidId = Android.Provider.Settings.Secure.GetString(ContentResolver, Android.Provider.Settings.Secure.AndroidId);

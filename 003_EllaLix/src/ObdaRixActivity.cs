@@ -166,7 +166,10 @@ namespace EllaLix
 
         private void ButtonAceptar_Click(object sender, EventArgs e)
         {
-          
+            new RealizarRecarga(this).Execute(new DatosRecarga { idEstacion = vgPreferencias.idEstacion, idIslero = vgPreferencias.idIslero, idCorte = vgPreferencias.idTurnoLocal,
+                fechaInicioTurno = DateTime.ParseExact(vgPreferencias.fechaInicioTurno, "yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture), fechaRecarga = DateTime.Now,
+                numeroRecarga = EditTextNumeroRecarga.Text, valorRecarga = int.Parse(EditTextValorDinero.Text), codigoProveedor = SpinnerOperador.SelectedItemPosition.ToString(),
+                proveedor = SpinnerOperador.SelectedItem.ToString(), clave = EditTextClave.Text, url = Resources.GetString(Resource.String.SERVICIO_OBDARIX) });
         }
 
         private void ButtonCancelar_Click(object sender, EventArgs e)

@@ -349,6 +349,7 @@ namespace EllaLix
 
 					//muestra un mensaje de error
 					RunOnUiThread(() => Toast.MakeText(this, msg, ToastLength.Short).Show());
+					this.habilitarBotonesTodos(true);
 
 					//sale del metodo
 					return;

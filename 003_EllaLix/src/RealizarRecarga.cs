@@ -175,7 +175,7 @@ namespace EllaLix
                         codigoProveedor = datosRecarga.codigoProveedor,
                         proveedor = datosRecarga.proveedor,
                         fechaCompra = datosRecarga.fechaRecarga,
-                        numeroAutorizacionObdarix = result.datos.idTransaccion,
+                        numeroAutorizacionObdarix = result.datos?.idTransaccion,
                         numeroCompra = datosRecarga.numeroRecarga,
                         valorCompra = datosRecarga.valorRecarga.ToString(),
                         fechaInicioTurno = datosRecarga.fechaInicioTurno,

@@ -721,6 +721,8 @@ namespace EllaLix
                    
                 }
             }
+            else if (vlMensaje.StartsWith("HELLO;"))
+                SetLider(int.Parse(vlMensaje.Substring(6)));
 
             //mensajes para corte
             if (vlMensaje.Equals("CCORT"))

@@ -21,12 +21,8 @@ using Newtonsoft.Json;
 using System.Threading;
 using EllaLix.Resources.Model;
 using EllaLix.Resources.Control;
-using EllaLix.Resources.Resource;
-using EllaLix.Resources.Common;
-using EllaLix.Navigation;
 
 //FIDELIZACION QUADATOR
-using Com.Datafono2969.Fingermodule;
 using System.Timers;
 using System.Text.RegularExpressions;
 

@@ -14,8 +14,6 @@ using AlertDialog = Android.App.AlertDialog;
 using Android.Support.V7.App;
 using Android.Graphics;
 using IOTMensajes;
-using EllaLix.Resources.Utils;
-using EllaLix.Resources.Dto;
 using EllaLix.Resources.Control;
 using EllaLix.Resources.Model;
 using Android;
@@ -307,7 +305,7 @@ namespace EllaLix
             vgPreferencias.setFormaPago("EFECT");
 
             // Dto de posicion
-            vgPreferencias.setDispensadorPosicion(Convert.ToInt32(vlPosicionSeleccionada.idDispensador),
+            vgPreferencias.setDispensadorPosicion(vlPosicionSeleccionada.idDispensador,
                 Convert.ToInt32(vlPosicionSeleccionada.idPosicion),
                 Convert.ToInt32(posicionLocal));
 

@@ -811,6 +811,34 @@ namespace Com.Brivovo {
 			return JNIEnv.NewString (__this.MagServiceCode);
 		}
 #pragma warning restore 0169
+
+		public virtual unsafe string MagServiceCode {
+			[Register ("getMagServiceCode", "()Ljava/lang/String;", "GetGetMagServiceCodeHandler")]
+			get {
+				const string __id = "getMagServiceCode.()Ljava/lang/String;";
+				return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_m1WriteSecPass_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetM1WriteSecPass_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
+		{
+			if (cb_m1WriteSecPass_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == null)
+				cb_m1WriteSecPass_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_Z) n_M1WriteSecPass_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_);
+			return cb_m1WriteSecPass_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		}
+
+		static bool n_M1WriteSecPass_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		{
+			Settings __this = global::Java.Lang.Object.GetObject<Settings> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			var p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer)!;
+			bool __ret = __this.M1WriteSecPass (p0, p1, p2);
+			return __ret;
+		}
+#pragma warning restore 0169
 	}
 }
 #pragma warning restore 1591

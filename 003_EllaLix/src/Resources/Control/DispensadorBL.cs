@@ -62,10 +62,7 @@ namespace EllaLix.Resources.Control
             {
                 return false;
             }
-            // The boolean result covers only creating the connection; what publicar returns is not
-            // checked here.
-            lMQTTBL.publicar("EDS", lMensajePreset.mensaje, 1, pProgramacion.idEstacion.ToString(), pProgramacion.idDispensador);
-            return true;
+            return lMQTTBL.publicar("EDS", lMensajePreset.mensaje, 1, pProgramacion.idEstacion.ToString(), pProgramacion.idDispensador) == "";
         }
 
         public bool solicitarIbutton(string pIdEstacion,string pIdDispensador, int pNoIbutton)
@@ -80,8 +77,7 @@ namespace EllaLix.Resources.Control
             {
                 return false;
             }
-            lMQTTBL.publicar("EDS", lMensajeLeerIbutton.mensaje, 1, pIdEstacion, pIdDispensador);
-            return true;
+            return lMQTTBL.publicar("EDS", lMensajeLeerIbutton.mensaje, 1, pIdEstacion, pIdDispensador) == "";
         }
       
         /// <summary>
@@ -103,11 +99,11 @@ namespace EllaLix.Resources.Control
             {
                 // The "Posiciones" prefix asks the dispenser to keep sending position messages;
                 // the other text asks it to stop.
-                lMQTTBL.publicar("EDS/ACK", "Posiciones " + pTxt, 1, pIdEstacion.ToString(), pImei);
+                lv_estado = lMQTTBL.publicar("EDS/ACK", "Posiciones " + pTxt, 1, pIdEstacion.ToString(), pImei);
             }
             else
             {
-                lMQTTBL.publicar("EDS/ACK", "Deja de escuchar" + pTxt, 1, pIdEstacion.ToString(), pImei);
+                lv_estado = lMQTTBL.publicar("EDS/ACK", "Deja de escuchar" + pTxt, 1, pIdEstacion.ToString(), pImei);
             }
             if (lv_estado == "")
             {
@@ -134,8 +130,7 @@ namespace EllaLix.Resources.Control
                 {
                     return false;
                 }
-                pf.publicar("EDS", "AT+CV;Di20100;#", 1, plIdEstacion.ToString(), pIdVeederRoot);
-                return true;
+                return pf.publicar("EDS", "AT+CV;Di20100;#", 1, plIdEstacion.ToString(), pIdVeederRoot) == "";
             }
             return true;
         }
@@ -151,8 +146,7 @@ namespace EllaLix.Resources.Control
             {
                 return false;
             }
-            pf.publicar("EDS", "AT+CV;Di20C0" + pNumeroTanqueVeederRoot.ToString() + ";#", 1, pIdEstacion.ToString(), pIdVeederRoot);
-            return true;
+            return pf.publicar("EDS", "AT+CV;Di20C" + pNumeroTanqueVeederRoot.ToString("00") + ";#", 1, pIdEstacion.ToString(), pIdVeederRoot) == "";
         }
         public bool enviarHoraUltimoCorteRealizado(string pIdVeederRoot, int pIdEstacion, DateTime pHoraCorteRealizado)
         {
@@ -166,8 +160,7 @@ namespace EllaLix.Resources.Control
                 return false;
             }
             // Only hours and minutes of the cut time are sent, in 24-hour form.
-            pf.publicar("EDS", "RCORT;"+pHoraCorteRealizado.ToString("HH:mm"), 1, pIdEstacion.ToString(), pIdVeederRoot);
-            return true;
+            return pf.publicar("EDS", "RCORT;"+pHoraCorteRealizado.ToString("HH:mm"), 1, pIdEstacion.ToString(), pIdVeederRoot) == "";
         }
         
         public bool enviarHeartbeat(string imei, string pIdEstacion, string pActivity)
@@ -255,7 +248,7 @@ namespace EllaLix.Resources.Control
                 return ex.Message;
             }
             lSolicitud = "";
-            lMQTTBL.publicar("EDS", lMensajeModoTrabajo.mensaje, 1, pIdEstacion, pIdDispensador);
+            lSolicitud = lMQTTBL.publicar("EDS", lMensajeModoTrabajo.mensaje, 1, pIdEstacion, pIdDispensador);
             if (lSolicitud == "")
             {
                 return "";
@@ -275,7 +268,7 @@ namespace EllaLix.Resources.Control
                 return ex.Message;
             }
             string lSolicitud = "";
-            lMQTTBL.publicar("EDS", pException, 1, pIdEstacion, "Error POS");
+            lSolicitud = lMQTTBL.publicar("EDS", pException, 1, pIdEstacion, "Error POS");
 
             if (lSolicitud == "")
             {
@@ -298,8 +291,7 @@ namespace EllaLix.Resources.Control
                 return false;
             }
             // The clock change is sent with QoS 0, so no delivery acknowledgement is requested.
-            lMQTTBL.publicar("EDS", lMensaje.mensaje, 0, pIdEstacion, pIdDispensador);
-            return true;
+            return lMQTTBL.publicar("EDS", lMensaje.mensaje, 0, pIdEstacion, pIdDispensador) == "";
         }
 
         //Envia el mensaje para imprimir los datos de la venta especificos en el MensajeImprimirVenta
@@ -383,7 +375,7 @@ namespace EllaLix.Resources.Control
             }
             // The target device is addressed by the MAC address carried in the price message, not
             // by the dispenser id.
-            lMQTTBL.publicar("EDS", lMensajeCambioPrecio.mensaje, 1, pIdEstacion.ToString(), lMensajeCambioPrecio.direccionMAC);
+            lError = lMQTTBL.publicar("EDS", lMensajeCambioPrecio.mensaje, 1, pIdEstacion.ToString(), lMensajeCambioPrecio.direccionMAC);
             if (lError == "")
             {
                 return true;

@@ -30,6 +30,11 @@ using VentaCanastilla = EllaLix.Resources.Model.VentaCanastilla;
 using DetalleVentaCanastilla = EllaLix.Resources.Model.DetalleVentaCanastilla;
 using Venta = EllaLix.Resources.Model.Venta;
 using PagoVenta = EllaLix.Resources.Model.PagoVenta;
+using Posicion = EllaLix.Resources.Model.Posicion;
+using Grado = EllaLix.Resources.Model.Grado;
+using Turno = EllaLix.Resources.Model.Turno;
+using ConsignacionTurno = EllaLix.Resources.Model.ConsignacionTurno;
+using Mensaje = IOTMensajes.Mensaje;
 
 namespace EllaLix.Resources.Control
 {
@@ -109,10 +114,10 @@ namespace EllaLix.Resources.Control
             if (identificacion == 0)
             {
                 retorno = wsSkuDroid.InsertarDatosFacturaVentaLocal(recibo, nombre, nitClientePOS, direccion, idEstacion);
-                return estacionDA.InsertarDatosFactura(idVentaLocalPOS, nombre, identificacion, direccion);
+                return estacionDA.InsertarDatosFactura(idVentaLocalPOS, nombre, 222222222, direccion);
             }
             retorno = wsSkuDroid.InsertarDatosFacturaVentaLocal(recibo, nombre, identificacion.ToString(), direccion, idEstacion);
-            return estacionDA.InsertarDatosFactura(idVentaLocalPOS, nombre, 222222222, direccion);
+            return estacionDA.InsertarDatosFactura(idVentaLocalPOS, nombre, identificacion, direccion);
         }
 
         public bool guardarBotonesDinero(String btnDinero1, String btnDinero2, String btnDinero3)
@@ -1547,7 +1552,7 @@ namespace EllaLix.Resources.Control
 
                 if (dataTable.Columns.Contains("Vendedor"))
                 {
-                    ultimaVenta.vendedor = dataTable.Rows[0]["Vendedor"].ToString();
+                    ultimaVenta.vendedor = dataTable.Rows[i]["Vendedor"].ToString();
                 }
 
                 lstUltimasVentas.Add(ultimaVenta);

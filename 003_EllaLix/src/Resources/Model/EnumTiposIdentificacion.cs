@@ -15,6 +15,11 @@ namespace EllaLix.Resources.Model
         NLM = 4,
         TPI = 5,
         CB = 6,
-        NC = 7
+        NC = 7,
+        PP = 8,
+        CHIP = 9,
+        LICENCIA = 10,
+        NIT = 11,
+        CODIGOQR = 12
     }
 }

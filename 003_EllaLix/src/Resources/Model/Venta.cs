@@ -69,6 +69,7 @@ namespace EllaLix.Resources.Model
         public decimal puntajeEnDinero { get; set; }
         public string idTipoSistemaFidelidad { get; set; }
         public int puntosAcumuladosFidelidad { get; set; }
+        public int puntosRedimidos { get; set; }
         public string errorFidelidad { get; set; }
         public bool impreso { get; set; }
         public int factura { get; set; }

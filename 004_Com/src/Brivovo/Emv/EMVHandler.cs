@@ -8,7 +8,7 @@ using JavaList = Java.Util.IList;
 namespace Com.Brivovo.Emv {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brivovo.emv']/class[@name='EMVHandler']"
 	[global::Android.Runtime.Register ("com/brivovo/emv/EMVHandler", DoNotGenerateAcw=true)]
-	public class EMVHandler : global::Com.Brivovo.Emv.SwipeHandler {
+	public class EMVHandler : global::Com.Brivovo.SwipeHandler {
 
 
 		/// <summary>

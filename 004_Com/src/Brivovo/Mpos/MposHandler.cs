@@ -28,7 +28,7 @@ namespace Com.Brivovo.Mpos {
 				IntPtr native_value = Android.Runtime.JNIEnv.NewString (value);
 				try {
 					JniObjectReference __jobjectRef = new JniObjectReference (native_value);
-					_members.StaticFields.SetValue ("MPOS_BPOS_STATE.Ljava/lang/String;", ref __jobjectRef);
+					_members.StaticFields.SetValue ("MPOS_BPOS_STATE.Ljava/lang/String;", __jobjectRef);
 				} finally {
 					// The local reference is released in finally so it does not build up in the
 					// JNI local frame when SetValue throws. The Java field holds its own reference
@@ -50,7 +50,7 @@ namespace Com.Brivovo.Mpos {
 				IntPtr native_value = Android.Runtime.JNIEnv.NewString (value);
 				try {
 					JniObjectReference __jobjectRef = new JniObjectReference (native_value);
-					_members.StaticFields.SetValue ("MPOS_DUKPT_STATE.Ljava/lang/String;", ref __jobjectRef);
+					_members.StaticFields.SetValue ("MPOS_DUKPT_STATE.Ljava/lang/String;", __jobjectRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -67,7 +67,7 @@ namespace Com.Brivovo.Mpos {
 				IntPtr native_value = Android.Runtime.JNIEnv.NewString (value);
 				try {
 					JniObjectReference __jobjectRef = new JniObjectReference (native_value);
-					_members.StaticFields.SetValue ("MPOS_PLAIN_STATE.Ljava/lang/String;", ref __jobjectRef);
+					_members.StaticFields.SetValue ("MPOS_PLAIN_STATE.Ljava/lang/String;", __jobjectRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -84,7 +84,7 @@ namespace Com.Brivovo.Mpos {
 				IntPtr native_value = Android.Runtime.JNIEnv.NewString (value);
 				try {
 					JniObjectReference __jobjectRef = new JniObjectReference (native_value);
-					_members.StaticFields.SetValue ("MPOS_UNIONPAY_STATE.Ljava/lang/String;", ref __jobjectRef);
+					_members.StaticFields.SetValue ("MPOS_UNIONPAY_STATE.Ljava/lang/String;", __jobjectRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}

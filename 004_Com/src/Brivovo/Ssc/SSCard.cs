@@ -56,7 +56,7 @@ namespace Com.Brivovo.Ssc
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brivovo.ssc']/class[@name='SSCard']/method[@name='getCardNo' and count(parameter)=0]"
-		public virtual string CardNo {
+		public virtual unsafe string CardNo {
 			// The third argument names the static handler method below. Renaming one without the
 			// other breaks overriding this getter from a managed subclass.
 			[Register ("getCardNo", "()Ljava/lang/String;", "GetGetCardNoHandler")]
@@ -103,7 +103,7 @@ namespace Com.Brivovo.Ssc
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brivovo.ssc']/class[@name='SSCard']/method[@name='getCategory' and count(parameter)=0]"
-		public virtual string Category {
+		public virtual unsafe string Category {
 			[Register ("getCategory", "()Ljava/lang/String;", "GetGetCategoryHandler")]
 			get {
 				// Must match getCategory in Java; the getter, handler and callback follow the
@@ -132,7 +132,7 @@ namespace Com.Brivovo.Ssc
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brivovo.ssc']/class[@name='SSCard']/method[@name='getExpDate' and count(parameter)=0]"
-		public virtual string ExpDate {
+		public virtual unsafe string ExpDate {
 			[Register ("getExpDate", "()Ljava/lang/String;", "GetGetExpDateHandler")]
 			get {
 				// Must match getExpDate in Java. The value comes back as a Java string, not parsed
@@ -161,7 +161,7 @@ namespace Com.Brivovo.Ssc
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brivovo.ssc']/class[@name='SSCard']/method[@name='getIdentificationCode' and count(parameter)=0]"
-		public virtual string IdentificationCode {
+		public virtual unsafe string IdentificationCode {
 			[Register ("getIdentificationCode", "()Ljava/lang/String;", "GetGetIdentificationCodeHandler")]
 			get {
 				// Must match getIdentificationCode in Java; same pattern as CardNo.
@@ -189,7 +189,7 @@ namespace Com.Brivovo.Ssc
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brivovo.ssc']/class[@name='SSCard']/method[@name='getInitCode' and count(parameter)=0]"
-		public virtual string InitCode {
+		public virtual unsafe string InitCode {
 			[Register ("getInitCode", "()Ljava/lang/String;", "GetGetInitCodeHandler")]
 			get {
 				// Must match getInitCode in Java; same pattern as CardNo.
@@ -217,7 +217,7 @@ namespace Com.Brivovo.Ssc
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brivovo.ssc']/class[@name='SSCard']/method[@name='getIssueDate' and count(parameter)=0]"
-		public virtual string IssueDate {
+		public virtual unsafe string IssueDate {
 			[Register ("getIssueDate", "()Ljava/lang/String;", "GetGetIssueDateHandler")]
 			get {
 				// Must match getIssueDate in Java. It is returned as a string, like ExpDate.
@@ -245,7 +245,7 @@ namespace Com.Brivovo.Ssc
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brivovo.ssc']/class[@name='SSCard']/method[@name='getSSNo' and count(parameter)=0]"
-		public virtual string SSNo {
+		public virtual unsafe string SSNo {
 			[Register ("getSSNo", "()Ljava/lang/String;", "GetGetSSNoHandler")]
 			get {
 				// Must match getSSNo in Java; same pattern as CardNo.
@@ -273,7 +273,7 @@ namespace Com.Brivovo.Ssc
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brivovo.ssc']/class[@name='SSCard']/method[@name='getSpecVer' and count(parameter)=0]"
-		public virtual string SpecVer {
+		public virtual unsafe string SpecVer {
 			[Register ("getSpecVer", "()Ljava/lang/String;", "GetGetSpecVerHandler")]
 			get {
 				// Must match getSpecVer in Java; same pattern as CardNo.
@@ -301,7 +301,7 @@ namespace Com.Brivovo.Ssc
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brivovo.ssc']/class[@name='SSCard']/method[@name='getUserBirthAddress' and count(parameter)=0]"
-		public virtual string UserBirthAddress {
+		public virtual unsafe string UserBirthAddress {
 			[Register ("getUserBirthAddress", "()Ljava/lang/String;", "GetGetUserBirthAddressHandler")]
 			get {
 				// Must match getUserBirthAddress in Java; same pattern as CardNo.
@@ -329,7 +329,7 @@ namespace Com.Brivovo.Ssc
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brivovo.ssc']/class[@name='SSCard']/method[@name='getUserBirthDay' and count(parameter)=0]"
-		public virtual string UserBirthDay {
+		public virtual unsafe string UserBirthDay {
 			[Register ("getUserBirthDay", "()Ljava/lang/String;", "GetGetUserBirthDayHandler")]
 			get {
 				// Must match getUserBirthDay in Java. It is returned as a string, not a date.
@@ -357,7 +357,7 @@ namespace Com.Brivovo.Ssc
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brivovo.ssc']/class[@name='SSCard']/method[@name='getUserName' and count(parameter)=0]"
-		public virtual string UserName {
+		public virtual unsafe string UserName {
 			[Register ("getUserName", "()Ljava/lang/String;", "GetGetUserNameHandler")]
 			get {
 				// Must match getUserName in Java; same pattern as CardNo.
@@ -385,7 +385,7 @@ namespace Com.Brivovo.Ssc
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brivovo.ssc']/class[@name='SSCard']/method[@name='getUserNation' and count(parameter)=0]"
-		public virtual string UserNation {
+		public virtual unsafe string UserNation {
 			[Register ("getUserNation", "()Ljava/lang/String;", "GetGetUserNationHandler")]
 			get {
 				// Must match getUserNation in Java; same pattern as CardNo.
@@ -413,7 +413,7 @@ namespace Com.Brivovo.Ssc
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brivovo.ssc']/class[@name='SSCard']/method[@name='getUserSex' and count(parameter)=0]"
-		public virtual string UserSex {
+		public virtual unsafe string UserSex {
 			[Register ("getUserSex", "()Ljava/lang/String;", "GetGetUserSexHandler")]
 			get {
 				// Must match getUserSex in Java. Whatever string Java returns is passed through

@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Widget;
+using Android.Support.V4.Content;
+using Android.Support.V7.App;
+using EllaLix.Resources.Control;
+
+namespace EllaLix
+{
+    /// <summary>
+    /// Main (fuel) menu, opened after the login. Home and Back of every screen come back here.
+    /// Each option opens its screen; the last one closes the session and goes back to the login.
+    /// </summary>
+    [Activity(Label = "Menu Principal", Icon = "@drawable/icon", ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait)]
+    public class MenuHomeActivity : AppCompatActivity
+    {
+        ListView ListViewMenuHome;
+        Android.Support.V7.Widget.Toolbar Toolbar;
+        SessionPreferences vgPreferencias;
+
+        // Title and screen of each option, in the order shown. Screens join this list as they are added.
+        readonly List<KeyValuePair<string, Type>> opcionesMenuHome = new List<KeyValuePair<string, Type>>
+        {
+            new KeyValuePair<string, Type>("Cerrar Sesión", typeof(MainActivity)),
+        };
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            SetContentView(Resource.Layout.ListaMenuHomeLayout);
+
+            FindViews();
+            HandleEvents();
+            BindData();
+        }
+
+        private void BindData()
+        {
+            vgPreferencias = new SessionPreferences(this);
+
+            SetSupportActionBar(Toolbar);
+            SupportActionBar.Title = "Sky";
+            SupportActionBar.Subtitle = "Menu Principal";
+
+            string[] menuHome = opcionesMenuHome.Select((opcion, i) => (i + 1) + ". " + opcion.Key).ToArray();
+            ArrayAdapter<string> menuHomeAdapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleListItem1, menuHome);
+            ListViewMenuHome.Adapter = menuHomeAdapter;
+        }
+
+        private void FindViews()
+        {
+            Toolbar = FindViewById<Android.Support.V7.Widget.Toolbar>(Resource.Id.toolbar);
+            ListViewMenuHome = FindViewById<ListView>(Resource.Id.listViewMenuHome);
+        }
+
+        private void HandleEvents()
+        {
+            ListViewMenuHome.ItemClick += ListViewMenuHome_ItemClick;
+        }
+
+        protected override void OnResume()
+        {
+            base.OnResume();
+
+            // SkyService waits for this message from the menu: it relays it to the screens and pings the broker.
+            Intent vlIntentBroadcast = new Intent("com.ellalix.service");
+            vlIntentBroadcast.PutExtra("topic", "EDS/" + vgPreferencias.idEstacion.ToString() + "/" + vgPreferencias.imei);
+            vlIntentBroadcast.PutExtra("msg", "MenuHomeActivity");
+            LocalBroadcastManager.GetInstance(this).SendBroadcast(vlIntentBroadcast);
+        }
+
+        void ListViewMenuHome_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
+        {
+            StartActivity(new Intent(this, opcionesMenuHome[e.Position].Value));
+            Finish();
+        }
+
+        public override void OnBackPressed()
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace ServiciosObdarix_Pritalio {
+    using System.Runtime.Serialization;
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RespuestaConsultaCategorias", Namespace="http://schemas.datacontract.org/2004/07/ServiciosObdarix_Pritalio")]
+    public partial class RespuestaConsultaCategorias : ServiciosObdarix_Pritalio.Respuesta {
+        
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+        [System.Runtime.Serialization.DataContractAttribute(Name="RespuestaConsultaCategorias.DatosRespuestaConsultaCategorias", Namespace="http://schemas.datacontract.org/2004/07/ServiciosObdarix_Pritalio")]
+        public partial class DatosRespuestaConsultaCategorias : object, System.Runtime.Serialization.IExtensibleDataObject {
+            
+            private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+            
+            public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+                get {
+                    return this.extensionDataField;
+                }
+                set {
+                    this.extensionDataField = value;
+                }
+            }
+        }
+    }
+}

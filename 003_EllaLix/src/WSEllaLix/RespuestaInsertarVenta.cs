@@ -1,0 +1,74 @@
+namespace EllaLix.WSEllaLix
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class RespuestaInsertarVenta
+    {
+        
+        private int reciboField;
+        
+        private int puntosAcumuladosField;
+        
+        private bool procesadoField;
+        
+        private string errorFidelidadField;
+        
+        /// <remarks/>
+        public int recibo
+        {
+            get
+            {
+                return this.reciboField;
+            }
+            set
+            {
+                this.reciboField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int puntosAcumulados
+        {
+            get
+            {
+                return this.puntosAcumuladosField;
+            }
+            set
+            {
+                this.puntosAcumuladosField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool procesado
+        {
+            get
+            {
+                return this.procesadoField;
+            }
+            set
+            {
+                this.procesadoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string errorFidelidad
+        {
+            get
+            {
+                return this.errorFidelidadField;
+            }
+            set
+            {
+                this.errorFidelidadField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+namespace EllaLix.WSEllaLix
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class RespuestaRedimirPuntosColombia
+    {
+        
+        private bool confirmField;
+        
+        private string mensajePerField;
+        
+        private int puntosRedimidosField;
+        
+        /// <remarks/>
+        public bool Confirm
+        {
+            get
+            {
+                return this.confirmField;
+            }
+            set
+            {
+                this.confirmField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string mensajePer
+        {
+            get
+            {
+                return this.mensajePerField;
+            }
+            set
+            {
+                this.mensajePerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int PuntosRedimidos
+        {
+            get
+            {
+                return this.puntosRedimidosField;
+            }
+            set
+            {
+                this.puntosRedimidosField = value;
+            }
+        }
+    }
+}

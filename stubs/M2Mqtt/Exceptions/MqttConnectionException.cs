@@ -1,0 +1,12 @@
+// Replacement of the M2Mqtt client library: thrown when the broker cannot be reached.
+using System;
+
+namespace uPLibrary.Networking.M2Mqtt.Exceptions
+{
+    public class MqttConnectionException : Exception
+    {
+        public MqttConnectionException(string message, Exception innerException) : base(message, innerException)
+        {
+        }
+    }
+}
