@@ -22,10 +22,24 @@ namespace EllaLix
         ListView ListViewMenuHome;
         Android.Support.V7.Widget.Toolbar Toolbar;
         SessionPreferences vgPreferencias;
+        BroadcastReceiver receptorRecibo;
 
-        // Title and screen of each option, in the order shown. Screens join this list as they are added.
+        // Title and screen of each option, in the order shown. Screens join this list, above the logout, as they are added.
         readonly List<KeyValuePair<string, Type>> opcionesMenuHome = new List<KeyValuePair<string, Type>>
         {
+            new KeyValuePair<string, Type>("Venta Combustible", typeof(TipoVentaActivity)),
+            new KeyValuePair<string, Type>("Venta Rapida", typeof(VentaRapidaActivity)),
+            new KeyValuePair<string, Type>("Ultimas Ventas", typeof(UltimasVentasActivity)),
+            new KeyValuePair<string, Type>("Canastilla", typeof(MenuCanastillaActivity)),
+            new KeyValuePair<string, Type>("Productos Canastilla", typeof(ProductosCanastillaActivity)),
+            new KeyValuePair<string, Type>("Recarga Celular", typeof(ObdaRixActivity)),
+            new KeyValuePair<string, Type>("Consignación", typeof(ConsignacionActivity)),
+            new KeyValuePair<string, Type>("Cambio Medio de Pago", typeof(CambioMedioPagoVentaActivity)),
+            new KeyValuePair<string, Type>("Fidelizar Venta", typeof(FidelizarVentaActivity)),
+            new KeyValuePair<string, Type>("Impresora", typeof(ImpresionConfigActivity)),
+            new KeyValuePair<string, Type>("Config. Botones Dinero", typeof(ConfigBotonesDineroActivity)),
+            new KeyValuePair<string, Type>("Configuración", typeof(ConfiguracionActivity)),
+            new KeyValuePair<string, Type>("Salir", typeof(KillAppActivity)),
             new KeyValuePair<string, Type>("Cerrar Sesión", typeof(MainActivity)),
         };
 
@@ -37,6 +51,13 @@ namespace EllaLix
             FindViews();
             HandleEvents();
             BindData();
+            receptorRecibo = ReciboVenta.Receptor.registrar(this);
+        }
+
+        protected override void OnDestroy()
+        {
+            LocalBroadcastManager.GetInstance(this).UnregisterReceiver(receptorRecibo);
+            base.OnDestroy();
         }
 
         private void BindData()
@@ -77,7 +98,9 @@ namespace EllaLix
         void ListViewMenuHome_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
             StartActivity(new Intent(this, opcionesMenuHome[e.Position].Value));
-            Finish();
+            // FidelizarVentaActivity's Home only finishes itself, back to this menu.
+            if (opcionesMenuHome[e.Position].Value != typeof(FidelizarVentaActivity))
+                Finish();
         }
 
         public override void OnBackPressed()

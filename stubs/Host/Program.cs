@@ -21,18 +21,20 @@ namespace EllaLix.Host
   press <button|n>         a dialog's button: positivo, negativo, neutro or its text; or item n of a list dialog
   back                     the back key
   menu [<title>|up]        lists the options menu, chooses an item, or the toolbar's up button
+  swipe <tracks>           swipes a card with those tracks on the Z90's reader
   wait <seconds>           lets the app work for a while
   quit";
 
         static int Main(string[] args)
         {
             var app = Assembly.Load("EllaLix");
+            Z90.Dispositivo.Registrar();
             string inicial = args.FirstOrDefault();
             var lector = new Thread(() => Leer()) { IsBackground = true };
             Plataforma.EjecutarBucle(() =>
             {
-                Pantalla.Lanzar(app, inicial);
                 lector.Start();
+                Pantalla.Lanzar(app, inicial);
             });
             // Timers and threads the app started must not keep the program alive.
             Environment.Exit(0);
@@ -100,6 +102,9 @@ namespace EllaLix.Host
                 case "press":
                     var dialogo = Pantalla.DialogoAbierto(actividad) ?? throw new InvalidOperationException("no hay diálogo abierto");
                     Pantalla.PulsarDialogo(dialogo, string.Join(" ", partes.Skip(1)));
+                    break;
+                case "swipe":
+                    Z90.Dispositivo.DeslizarTarjeta(string.Join(" ", partes.Skip(1)));
                     break;
                 case "back":
                     Pantalla.Atras(actividad);

@@ -45,7 +45,7 @@ namespace Android.Runtime
         public IEnumerator GetEnumerator() => elementos.GetEnumerator();
     }
 
-    public class JavaList<T> : JavaList, IList<T>
+    public partial class JavaList<T> : JavaList, IList<T>
     {
         public JavaList() { }
         public JavaList(IEnumerable<T> items) { foreach (var i in items) elementos.Add(i); }

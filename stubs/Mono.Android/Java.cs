@@ -10,7 +10,7 @@ namespace Java.Lang
         static long siguienteHandle;
         IntPtr handle;
 
-        public Object() { handle = new IntPtr(Interlocked.Increment(ref siguienteHandle)); }
+        public Object() { handle = new IntPtr(Interlocked.Increment(ref siguienteHandle)); Java.Interop.MaquinaJava.Registrar(this); }
         public Object(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) { this.handle = handle; }
 
         public IntPtr Handle => handle;

@@ -19,6 +19,8 @@ namespace EllaLix.Tests
     // Receipts and past sales, typed into the console host (stubs/Host): the receipt of a sale that SkyService reports
     // ended, the copy and the invoice data from the recent sales, and the printer that PrintServiceActivity picks.
     // The station broker and the web-service replacement run (stubs/mosquitto/start.sh, stubs/ServidorEllaLix/start.sh).
+    // SkyService connects to the broker as "Listener" + the terminal: the classes that start it for the seed's terminal run one at a time.
+    [Collection("SkyService")]
     public class ImpresionTests : IDisposable
     {
         const string Terminal = "ellalix-host-0001";
@@ -76,7 +78,7 @@ namespace EllaLix.Tests
             {
                 p.StandardInput.Write("wait 1\n" + pComandos + "wait 2\nquit\n");
                 p.StandardInput.Close();
-                p.WaitForExit();
+                if (!p.WaitForExit(90000)) p.Kill();
             }
             lock (salida) return salida.ToString();
         }
@@ -144,7 +146,7 @@ namespace EllaLix.Tests
 
                 p.StandardInput.Write("wait 1\nquit\n");
                 p.StandardInput.Close();
-                p.WaitForExit();
+                if (!p.WaitForExit(90000)) p.Kill();
             }
 
             string recibo = File.ReadAllText(archivoBluetooth);
