@@ -10,6 +10,7 @@ dotnet build -nologo -v q stubs/Host/EllaLix.Host.csproj >/dev/null
 dotnet build -nologo -v q stubs/ControladorSky/ControladorSky.csproj >/dev/null
 bash stubs/mosquitto/start.sh
 bash stubs/ServidorEllaLix/start.sh
+bash stubs/Obdarix/start.sh
 
 PID_CONTROLADOR="${TMPDIR:-/tmp}/ControladorSky.pid"
 if ! { [ -f "$PID_CONTROLADOR" ] && kill -0 "$(cat "$PID_CONTROLADOR")" 2>/dev/null; }; then

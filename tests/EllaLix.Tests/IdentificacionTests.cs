@@ -14,12 +14,12 @@ using Xunit;
 namespace EllaLix.Tests
 {
     // Identification and loyalty on the fuel sale, typed into the console host (stubs/Host) as a person would, against a web-service
-    // replacement of their own (stubs/ServidorEllaLix on port 8093) whose seed adds to datos.xml what these jobs need: the credit
-    // module GEREN, every identification medium, a Campeón card, and a TAG and an RF-ID of the credit account of Transportes Andinos.
-    [Collection("SkyService")]
+    // replacement of their own (stubs/ServidorEllaLix on a free port) whose seed is datos.xml's station as station 2 with terminal
+    // ellalix-host-0002 (so that its broker topics and MQTT clients are apart from the other tests'), plus what these jobs need: the
+    // credit module GEREN, every identification medium, a Campeón card, and a TAG and an RF-ID of the account of Transportes Andinos.
     public class IdentificacionTests : IClassFixture<IdentificacionTests.Estacion>, IDisposable
     {
-        const string Terminal = "ellalix-host-0001";
+        const string Terminal = "ellalix-host-0002";
         static readonly DirectoryInfo bin = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/'));
 
         static string stubs
@@ -41,7 +41,6 @@ namespace EllaLix.Tests
         // and 2, and the login of attendant 1001; each test starts from a copy of that data.
         public class Estacion : IDisposable
         {
-            public const int Puerto = 8093;
             public readonly string carpeta = Path.Combine(Path.GetTempPath(), "IdentificacionTests_" + Guid.NewGuid().ToString("N"));
             public string datos => Path.Combine(carpeta, "datos.xml");
             public string recursos => Path.Combine(carpeta, "Recursos");
@@ -51,16 +50,21 @@ namespace EllaLix.Tests
             public Estacion()
             {
                 Directory.CreateDirectory(carpeta);
-                XElement raiz = XDocument.Load(Path.Combine(stubs, "ServidorEllaLix", "datos.xml")).Root;
+                XElement raiz = XElement.Parse(File.ReadAllText(Path.Combine(stubs, "ServidorEllaLix", "datos.xml")).Replace("dEstacion>1<", "dEstacion>2<")
+                    .Replace("ellalix-host-0001", Terminal));
                 raiz.Element("Modulos").Add(XElement.Parse("<EstacionModuloSKY><IdEstacion>1</IdEstacion><IdModuloSKY>GEREN</IdModuloSKY><ParametrosConfig></ParametrosConfig><Activo>true</Activo></EstacionModuloSKY>"));
                 raiz.Element("Modulos").Elements().Single(m => (string)m.Element("IdModuloSKY") == "IDENT").Element("ParametrosConfig").Value = "Chip;;Placa;;Tarjeta ME;;Consulta Saldo ME;;TAG;;RF-ID";
                 raiz.Element("ClientesFidelidad").Add(XElement.Parse("<ClienteFidelidad><IdTipoDocumento>CB</IdTipoDocumento><Documento>7701234500012</Documento><Nombres>Pedro</Nombres><Apellidos>Gómez</Apellidos><Puntos>300</Puntos></ClienteFidelidad>"));
                 foreach (var (tipo, numero) in new[] { ("TAG", "E20000172211"), ("RF-ID", "04A1B2C3D4") })
                     raiz.Element("Identificadores").Add(XElement.Parse("<IdentificadorCredito><IdTipoIdentificador>" + tipo + "</IdTipoIdentificador><Identificador>" + numero
                         + "</Identificador><Clave></Clave><Placa>ABC123</Placa><Activo>true</Activo><IdCuenta>1</IdCuenta><FechaActualizacion>2026-06-01T00:00:00</FechaActualizacion></IdentificadorCredito>"));
-                raiz.Document.Save(datos);
+                raiz.Save(datos);
 
-                servidor = Process.Start(new ProcessStartInfo("mono", "\"" + ejecutable("ServidorEllaLix", "ServidorEllaLix.exe") + "\" " + Puerto + " \"" + datos + "\" \""
+                var libre = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                libre.Start();
+                int puerto = ((System.Net.IPEndPoint)libre.LocalEndpoint).Port;
+                libre.Stop();
+                servidor = Process.Start(new ProcessStartInfo("mono", "\"" + ejecutable("ServidorEllaLix", "ServidorEllaLix.exe") + "\" " + puerto + " \"" + datos + "\" \""
                     + Path.Combine(stubs, "ServidorEllaLix", "archivos") + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
                 servidor.StandardOutput.ReadLine();
 
@@ -69,11 +73,11 @@ namespace EllaLix.Tests
                 {
                     string vlDestino = Path.Combine(recursos, vlArchivo.Substring(host.Length + "/Resources/".Length));
                     Directory.CreateDirectory(Path.GetDirectoryName(vlDestino));
-                    File.WriteAllText(vlDestino, File.ReadAllText(vlArchivo).Replace("127.0.0.1:8089", "127.0.0.1:" + Puerto));
+                    File.WriteAllText(vlDestino, File.ReadAllText(vlArchivo).Replace("127.0.0.1:8089", "127.0.0.1:" + puerto));
                 }
 
                 sesion(this, plantilla, null, "wait 3\nclick ButtonSync\nwait 4\n");
-                new EstacionDA { DBPath = Path.Combine(plantilla, "EllaLix", "EllaLix.db") }.abrirTuno(1, 10, "1,2");
+                new EstacionDA { DBPath = Path.Combine(plantilla, "EllaLix", "EllaLix.db") }.abrirTuno(2, 10, "1,2");
                 sesion(this, plantilla, null, "wait 3\ntype EditTextUsuario 1001\ntype EditTextClave 1234\nclick ButtonLogin\nwait 4\n");
             }
 
@@ -201,7 +205,7 @@ namespace EllaLix.Tests
             string salida;
             using (var controlador = Process.Start(psi))
             {
-                salida = sesion(null, "type EditTextUsuario 1001\ntype EditTextClave 1234\nclick ButtonLogin\nwait 4\nchoose listViewMenuHome Venta Combustible\n"
+                salida = sesion(null, "type EditTextUsuario 1001\ntype EditTextClave 1234\nclick ButtonLogin\nwait 4\nchoose listViewMenuHome 1. Venta Combustible\n"
                     + "click Button_FormaPagoCredito\npress Chip\nclick buttonPos1\nwait 1\nclick ButtonGrado2\ntype EditTextValorPreset 20000\nclick ButtonDinero\nwait 4\n"
                     + "type EditTextKilometraje 152000\nclick ButtonAutorizar\nwait 4\n");
                 controlador.Kill();
@@ -260,9 +264,9 @@ namespace EllaLix.Tests
             int idTurnoLocal;
             using (var db = new SQLiteConnection(baseDatos))
                 idTurnoLocal = db.ExecuteScalar<int>("SELECT MAX(idTurnoLocal) FROM Turno");
-            int idProgramacion = estacionDA.insertarProgramacion(new Programacion { idEstacion = 1, idTurnoLocal = idTurnoLocal, numeroPosicionLocal = 1, idTipoProgramacion = "D", valorProgramado = 20000, numeroTerminalLocal = 1 });
+            int idProgramacion = estacionDA.insertarProgramacion(new Programacion { idEstacion = 2, idTurnoLocal = idTurnoLocal, numeroPosicionLocal = 1, idTipoProgramacion = "D", valorProgramado = 20000, numeroTerminalLocal = 1 });
             string fecha = DateTime.Now.ToString("yyyyMMddHHmmss");
-            Venta venta = estacionDA.insertarVentaConPago(new MensajeVenta(new Mensaje("EDS/1/0A1B2C3D4E5F", "AT+RA;1;" + fecha + ";1;15990;D;20000;1.251;20000;;" + fecha
+            Venta venta = estacionDA.insertarVentaConPago(new MensajeVenta(new Mensaje("EDS/2/0A1B2C3D4E5F", "AT+RA;1;" + fecha + ";1;15990;D;20000;1.251;20000;;" + fecha
                 + ";0;0;20000;1.251;" + idProgramacion + ";1;;#")));
             sesionConValores(("numeroPosicionLocal", 1));
 
