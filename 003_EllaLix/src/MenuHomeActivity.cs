@@ -9,6 +9,8 @@ using Android.Widget;
 using Android.Support.V4.Content;
 using Android.Support.V7.App;
 using EllaLix.Resources.Control;
+using EllaLix.Resources.Model;
+using Plugin.Connectivity;
 
 namespace EllaLix
 {
@@ -27,6 +29,7 @@ namespace EllaLix
         // Title and screen of each option, in the order shown. Screens join this list, above the logout, as they are added.
         readonly List<KeyValuePair<string, Type>> opcionesMenuHome = new List<KeyValuePair<string, Type>>
         {
+            new KeyValuePair<string, Type>("Abrir Turno", null),
             new KeyValuePair<string, Type>("Venta Combustible", typeof(TipoVentaActivity)),
             new KeyValuePair<string, Type>("Venta Rapida", typeof(VentaRapidaActivity)),
             new KeyValuePair<string, Type>("Ultimas Ventas", typeof(UltimasVentasActivity)),
@@ -97,10 +100,32 @@ namespace EllaLix
 
         void ListViewMenuHome_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
+            if (opcionesMenuHome[e.Position].Value == null)
+            {
+                abrirTurno();
+                return;
+            }
             StartActivity(new Intent(this, opcionesMenuHome[e.Position].Value));
             // FidelizarVentaActivity's Home only finishes itself, back to this menu.
             if (opcionesMenuHome[e.Position].Value != typeof(FidelizarVentaActivity))
                 Finish();
+        }
+
+        // Opens the attendant's shift on every position of the station (EstacionBL.abrirTuno), as the sale screens need it.
+        void abrirTurno()
+        {
+            if (vgPreferencias.turnoAbierto)
+            {
+                Toast.MakeText(this, "El turno ya esta abierto", ToastLength.Long).Show();
+                return;
+            }
+            EstacionBL vlEstacionBl = new EstacionBL(Resources.GetString(Resource.String.SKYWEBSERVICE));
+            string vlPosiciones = string.Join(",", vlEstacionBl.traerPosicionesTodas().Select(p => p.numeroPosicionLocal + 15 * p.multipo15Posicion));
+            Turno vlTurno = vlEstacionBl.abrirTuno(vgPreferencias.idEstacion, vgPreferencias.idIslero, vlPosiciones, vgPreferencias.mqttURL, vgPreferencias.mqttUser,
+                vgPreferencias.mqttPass, vgPreferencias.numeroTerminalLocal, vgPreferencias.imei, vgPreferencias.mqttEsSSL, CrossConnectivity.Current.IsConnected);
+            vgPreferencias.setListaPosiciones(vlEstacionBl.traerStringPosicionesAbiertas(vlTurno.idTurnoLocal, vlTurno.abierto));
+            vgPreferencias.setValoresIniciales(vlTurno.idTurnoLocal, vgPreferencias.idIslero, vlTurno.fechaInicioTurno, vlTurno.abierto, vgPreferencias.esAdmin);
+            Toast.MakeText(this, "Turno abierto: posiciones " + vgPreferencias.listaPosiciones, ToastLength.Long).Show();
         }
 
         public override void OnBackPressed()

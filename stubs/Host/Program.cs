@@ -22,6 +22,7 @@ namespace EllaLix.Host
   back                     the back key
   menu [<title>|up]        lists the options menu, chooses an item, or the toolbar's up button
   swipe <tracks>           swipes a card with those tracks on the Z90's reader
+  tag <uid>                holds a tag with that UID over the Z90's contactless reader
   wait <seconds>           lets the app work for a while
   quit";
 
@@ -50,7 +51,7 @@ namespace EllaLix.Host
                 if (linea.Length == 0 || linea.StartsWith("#")) continue;
                 string eco = linea;
                 Action mostrarEco = () => { if (Console.IsInputRedirected) Plataforma.Mostrar("> " + eco); };
-                if (linea == "quit") { Plataforma.Esperar(mostrarEco); break; }
+                if (linea == "quit") { salirAlFinal(); Plataforma.Esperar(mostrarEco); break; }
                 var partes = linea.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
                 if (partes[0] == "wait")
                 {
@@ -66,7 +67,14 @@ namespace EllaLix.Host
                     catch (ArgumentException e) { Plataforma.Mostrar("? " + e.Message); }
                 });
             }
+            salirAlFinal();
             Plataforma.Detener();
+        }
+
+        // Quit ends the program even when the app keeps its UI thread busy.
+        static void salirAlFinal()
+        {
+            new Thread(() => { Thread.Sleep(10000); Environment.Exit(0); }) { IsBackground = true }.Start();
         }
 
         static View Vista(string[] partes)
@@ -105,6 +113,9 @@ namespace EllaLix.Host
                     break;
                 case "swipe":
                     Z90.Dispositivo.DeslizarTarjeta(string.Join(" ", partes.Skip(1)));
+                    break;
+                case "tag":
+                    Z90.Dispositivo.AcercarTag(partes.ElementAtOrDefault(1) ?? "");
                     break;
                 case "back":
                     Pantalla.Atras(actividad);

@@ -1,4 +1,4 @@
-// Stand-in for the Z90 terminal's device: answers the Java classes of its SDK that the app uses — the printer appends to a file, the card reader hands over the tracks the host gives.
+// Stand-in for the Z90 terminal's device: answers the Java classes of its SDK that the app uses — the printer appends to a file, the card and contactless readers hand over the tracks and tags the host gives.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,6 +13,7 @@ namespace Z90
         static readonly object cerrojo = new object();
         static bool registrado;
         static string pistasPendientes;
+        static string tagPendiente;
 
         internal static bool Encendida;
         internal static bool Imprimiendo;
@@ -44,6 +45,22 @@ namespace Z90
         {
             lock (cerrojo) pistasPendientes = pistas;
             Plataforma.EnUi(EntregarPistas);
+        }
+
+        /// <summary>A tag is held over the contactless reader: the next nfcCardNo() reads its UID.</summary>
+        public static void AcercarTag(string uid)
+        {
+            lock (cerrojo) tagPendiente = uid;
+        }
+
+        internal static string LeerTag()
+        {
+            lock (cerrojo)
+            {
+                string uid = tagPendiente ?? "";
+                tagPendiente = null;
+                return uid;
+            }
         }
 
         internal static void EntregarPistas()
@@ -220,6 +237,7 @@ namespace Z90
                     if (Dispositivo.Imprimiendo && argumentos[0] != null) Dispositivo.Imprimir((string)argumentos[0]);
                     return null;
                 case "readVersion.()Ljava/lang/String;": return "Z90 stand-in 1.0";
+                case "nfcCardNo.()Ljava/lang/String;": return Dispositivo.LeerTag();
                 default: return base.Invocar(id, este, argumentos);
             }
         }

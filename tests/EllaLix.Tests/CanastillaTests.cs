@@ -79,7 +79,7 @@ namespace EllaLix.Tests
             Assert.Equal(new[] { 37000m, 6080m, 43080m }, new[] { venta.valorBruto, venta.impuesto, venta.valorNeto });
             Assert.Equal(new[] { "1 Aceite 20W50 38080", "2 Agua 600 ml 5000" },
                 venta.detalleVentaCanastilla.Select(d => d.cantidad + " " + d.nombreProducto + " " + d.total.ToString("0", CultureInfo.InvariantCulture)));
-            Assert.Contains("TextViewTotalVenta  TextView  \"Total: $0\"", salida);
+            Assert.Contains("[actividad] PrintServiceActivity", salida);
         }
 
         [Fact]
@@ -103,12 +103,12 @@ namespace EllaLix.Tests
                 detalleVentaCanastilla = new[] { new DetalleVentaCanastilla { idProductoCanastilla = 2, nombreProducto = "Agua 600 ml", cantidad = 1, precioUnitario = 2500, total = 2500 } }.ToList()
             });
 
-            string salida = sesion("UltimasVentasCanastillaActivity", "choose ListViewUltimasVentasCanastilla 0\npress Reimprimir\n");
+            string salida = sesion("UltimasVentasCanastillaActivity", "show\nchoose ListViewUltimasVentasCanastilla 0\npress Reimprimir\n");
 
             Assert.Contains("0) Venta No. " + venta.idVentaCanastilla + " ", salida);
             Assert.Contains("[diálogo] Venta No. " + venta.idVentaCanastilla, salida);
             Assert.Contains("1 x Agua 600 ml  $2,500", salida);
-            Assert.Contains("[diálogo cerrado]", salida);
+            Assert.Contains("[actividad] PrintServiceActivity", salida);
         }
 
         [Fact]

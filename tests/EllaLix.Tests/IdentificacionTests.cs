@@ -52,7 +52,7 @@ namespace EllaLix.Tests
                 Directory.CreateDirectory(carpeta);
                 XElement raiz = XElement.Parse(File.ReadAllText(Path.Combine(stubs, "ServidorEllaLix", "datos.xml")).Replace("dEstacion>1<", "dEstacion>2<")
                     .Replace("ellalix-host-0001", Terminal));
-                raiz.Element("Modulos").Add(XElement.Parse("<EstacionModuloSKY><IdEstacion>1</IdEstacion><IdModuloSKY>GEREN</IdModuloSKY><ParametrosConfig></ParametrosConfig><Activo>true</Activo></EstacionModuloSKY>"));
+                raiz.Element("Modulos").Add(XElement.Parse("<EstacionModuloSKY><IdEstacion>2</IdEstacion><IdModuloSKY>GEREN</IdModuloSKY><ParametrosConfig></ParametrosConfig><Activo>true</Activo></EstacionModuloSKY>"));
                 raiz.Element("Modulos").Elements().Single(m => (string)m.Element("IdModuloSKY") == "IDENT").Element("ParametrosConfig").Value = "Chip;;Placa;;Tarjeta ME;;Consulta Saldo ME;;TAG;;RF-ID";
                 raiz.Element("ClientesFidelidad").Add(XElement.Parse("<ClienteFidelidad><IdTipoDocumento>CB</IdTipoDocumento><Documento>7701234500012</Documento><Nombres>Pedro</Nombres><Apellidos>Gómez</Apellidos><Puntos>300</Puntos></ClienteFidelidad>"));
                 foreach (var (tipo, numero) in new[] { ("TAG", "E20000172211"), ("RF-ID", "04A1B2C3D4") })
@@ -205,7 +205,7 @@ namespace EllaLix.Tests
             string salida;
             using (var controlador = Process.Start(psi))
             {
-                salida = sesion(null, "type EditTextUsuario 1001\ntype EditTextClave 1234\nclick ButtonLogin\nwait 4\nchoose listViewMenuHome 1. Venta Combustible\n"
+                salida = sesion(null, "type EditTextUsuario 1001\ntype EditTextClave 1234\nclick ButtonLogin\nwait 4\nchoose listViewMenuHome 2. Venta Combustible\n"
                     + "click Button_FormaPagoCredito\npress Chip\nclick buttonPos1\nwait 1\nclick ButtonGrado2\ntype EditTextValorPreset 20000\nclick ButtonDinero\nwait 4\n"
                     + "type EditTextKilometraje 152000\nclick ButtonAutorizar\nwait 4\n");
                 controlador.Kill();

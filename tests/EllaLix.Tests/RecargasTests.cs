@@ -46,7 +46,7 @@ namespace EllaLix.Tests
             {
                 var errores = p.StandardError.ReadToEndAsync();
                 p.StandardInput.Write("type EditTextNumeroRecarga 3001234567\nchoose SpinnerOperador Claro\nclick ButtonOpcionDinero4\n"
-                    + "type EditTextClave " + clave + "\nclick ButtonAceptar\nwait 5\nshow\nquit\n");
+                    + "type EditTextClave " + clave + "\nclick ButtonAceptar\nwait 5\nback\nshow\nquit\n");
                 p.StandardInput.Close();
                 string salida = p.StandardOutput.ReadToEnd();
                 p.WaitForExit();
