@@ -15,8 +15,7 @@ namespace EllaLix.Tests
 {
     // Identification and loyalty on the fuel sale, typed into the console host (stubs/Host) as a person would, against a web-service
     // replacement of their own (stubs/ServidorEllaLix on a free port) whose seed is datos.xml's station as station 2 with terminal
-    // ellalix-host-0002 (so that its broker topics and MQTT clients are apart from the other tests'), plus what these jobs need: the
-    // credit module GEREN, every identification medium, a Campeón card, and a TAG and an RF-ID of the account of Transportes Andinos.
+    // ellalix-host-0002 (so that its broker topics and MQTT clients are apart from the other tests').
     public class IdentificacionTests : IClassFixture<IdentificacionTests.Estacion>, IDisposable
     {
         const string Terminal = "ellalix-host-0002";
@@ -52,12 +51,6 @@ namespace EllaLix.Tests
                 Directory.CreateDirectory(carpeta);
                 XElement raiz = XElement.Parse(File.ReadAllText(Path.Combine(stubs, "ServidorEllaLix", "datos.xml")).Replace("dEstacion>1<", "dEstacion>2<")
                     .Replace("ellalix-host-0001", Terminal));
-                raiz.Element("Modulos").Add(XElement.Parse("<EstacionModuloSKY><IdEstacion>2</IdEstacion><IdModuloSKY>GEREN</IdModuloSKY><ParametrosConfig></ParametrosConfig><Activo>true</Activo></EstacionModuloSKY>"));
-                raiz.Element("Modulos").Elements().Single(m => (string)m.Element("IdModuloSKY") == "IDENT").Element("ParametrosConfig").Value = "Chip;;Placa;;Tarjeta ME;;Consulta Saldo ME;;TAG;;RF-ID";
-                raiz.Element("ClientesFidelidad").Add(XElement.Parse("<ClienteFidelidad><IdTipoDocumento>CB</IdTipoDocumento><Documento>7701234500012</Documento><Nombres>Pedro</Nombres><Apellidos>Gómez</Apellidos><Puntos>300</Puntos></ClienteFidelidad>"));
-                foreach (var (tipo, numero) in new[] { ("TAG", "E20000172211"), ("RF-ID", "04A1B2C3D4") })
-                    raiz.Element("Identificadores").Add(XElement.Parse("<IdentificadorCredito><IdTipoIdentificador>" + tipo + "</IdTipoIdentificador><Identificador>" + numero
-                        + "</Identificador><Clave></Clave><Placa>ABC123</Placa><Activo>true</Activo><IdCuenta>1</IdCuenta><FechaActualizacion>2026-06-01T00:00:00</FechaActualizacion></IdentificadorCredito>"));
                 raiz.Save(datos);
 
                 var libre = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);

@@ -78,7 +78,7 @@ namespace EllaLix.Tests
             Assert.Equal("127.0.0.1", estacion.mqttURL);
             Assert.Equal("sky", estacion.mqttUser);
             Assert.Equal("sky2024", estacion.mqttPass);
-            Assert.Equal(new[] { "FIDTE", "IDENT", "VEEDE" }, estacionBL.traerEstacionModulo(1).Select(m => m.IdModulo).OrderBy(m => m));
+            Assert.Equal(new[] { "FIDTE", "GEREN", "IDENT", "VEEDE" }, estacionBL.traerEstacionModulo(1).Select(m => m.IdModulo).OrderBy(m => m));
             Assert.Equal(new[] { "CRED", "EFECT", "TARJ" }, estacionBL.traerFormasPagoLocales().Select(f => f.idFormaPago).OrderBy(f => f));
             Assert.Equal(2, new EstacionDA().traerTanques().Count);
             Assert.Equal(2, estacionBL.traerPosicionesTodas().Count);
