@@ -28,6 +28,7 @@ namespace EllaLix
         Android.Support.V7.Widget.Toolbar Toolbar;
         Button ButtonGrado1, ButtonGrado2, ButtonGrado3, ButtonGrado4;
         Button ButtonDinero, ButtonVolumen, ButtonLleno;
+        Button ButtonBotonDinero1, ButtonBotonDinero2, ButtonBotonDinero3;
         EditText EditTextValorPreset;
 
         SessionPreferences vgPreferencias;
@@ -57,6 +58,9 @@ namespace EllaLix
             ButtonDinero = FindViewById<Button>(Resource.Id.ButtonDinero);
             ButtonVolumen = FindViewById<Button>(Resource.Id.ButtonVolumen);
             ButtonLleno = FindViewById<Button>(Resource.Id.ButtonLleno);
+            ButtonBotonDinero1 = FindViewById<Button>(Resource.Id.ButtonBotonDinero1);
+            ButtonBotonDinero2 = FindViewById<Button>(Resource.Id.ButtonBotonDinero2);
+            ButtonBotonDinero3 = FindViewById<Button>(Resource.Id.ButtonBotonDinero3);
             EditTextValorPreset = FindViewById<EditText>(Resource.Id.EditTextValorPreset);
             Toolbar = FindViewById<Android.Support.V7.Widget.Toolbar>(Resource.Id.toolbar);
         }
@@ -70,6 +74,10 @@ namespace EllaLix
             ButtonDinero.Click += (s, e) => ProgramarPreset("D");
             ButtonVolumen.Click += (s, e) => ProgramarPreset("V");
             ButtonLleno.Click += (s, e) => ProgramarPreset("F");
+            // The stored amount carries thousands separators ("80,000"); the field gets it as typed.
+            ButtonBotonDinero1.Click += (s, e) => EditTextValorPreset.Text = ButtonBotonDinero1.Text.Replace(",", "");
+            ButtonBotonDinero2.Click += (s, e) => EditTextValorPreset.Text = ButtonBotonDinero2.Text.Replace(",", "");
+            ButtonBotonDinero3.Click += (s, e) => EditTextValorPreset.Text = ButtonBotonDinero3.Text.Replace(",", "");
         }
 
         private void BindData()
@@ -83,7 +91,25 @@ namespace EllaLix
             SupportActionBar.SetDisplayHomeAsUpEnabled(true);
             SupportActionBar.SetHomeButtonEnabled(true);
 
+            cargarBotonesDinero();
             cargarGrados();
+        }
+
+        /// <summary>
+        /// The quick amounts saved in ConfigBotonesDineroActivity, one button each; none are shown
+        /// until they are saved.
+        /// </summary>
+        private void cargarBotonesDinero()
+        {
+            Button[] botones = { ButtonBotonDinero1, ButtonBotonDinero2, ButtonBotonDinero3 };
+            EstacionBL vlObjEstacionBL = new EstacionBL(this.Resources.GetString(Resource.String.conexion));
+            List<BotonesDinero> vlBotones = vlObjEstacionBL.traerBotonesDinero();
+
+            for (int i = 0; i < vlBotones.Count && i < botones.Length; i++)
+            {
+                botones[i].Text = vlBotones[i].valor;
+                botones[i].Visibility = ViewStates.Visible;
+            }
         }
 
         /// <summary>

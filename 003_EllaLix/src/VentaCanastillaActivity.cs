@@ -18,8 +18,8 @@ namespace EllaLix
 {
     /// <summary>
     /// A shop sale: products added by barcode with their quantity, the total shown, and the sale
-    /// registered with the web service (on store credit when the session says so), then its
-    /// receipt printed. The screen stays open, empty, for the next sale.
+    /// registered with the web service (on store credit when the session says so, else paid in
+    /// cash), then its receipt printed. The screen stays open, empty, for the next sale.
     /// </summary>
     [Activity(Label = "VentaCanastillaActivity", ScreenOrientation = ScreenOrientation.Portrait)]
     public partial class VentaCanastillaActivity : AppCompatActivity
@@ -190,6 +190,12 @@ namespace EllaLix
 
             if (autorizacion != null)
                 objEstacionBL.RegistrarVentaAutorizacionCanastilla(autorizacion.IdAutorizacionCreditoCanasta, ventaCanastilla.idVentaCanastilla);
+            else
+            {
+                // A sale not on store credit is paid in cash, its net value.
+                ventaCanastilla.pagosVenta = new List<PagoVenta> { new PagoVenta { idFormaPago = "EFECT", valor = ventaCanastilla.valorNeto } };
+                objEstacionBL.insertarVariasFormasPagoAVentaCanastillaEfectivo(ventaCanastilla);
+            }
 
             Toast.MakeText(this, "Venta No. " + ventaCanastilla.idVentaCanastilla + " registrada", ToastLength.Long).Show();
             ImprimirRecibo(TextoRecibo(ventaCanastilla, vgPreferencias));

@@ -80,6 +80,8 @@ namespace EllaLix.Tests
             Assert.Equal(new[] { "1 Aceite 20W50 38080", "2 Agua 600 ml 5000" },
                 venta.detalleVentaCanastilla.Select(d => d.cantidad + " " + d.nombreProducto + " " + d.total.ToString("0", CultureInfo.InvariantCulture)));
             Assert.Contains("[actividad] PrintServiceActivity", salida);
+            // Paid in cash, its net value.
+            Assert.Equal("EFECT 43080", string.Join(";", venta.pagosVenta.Select(p => p.idFormaPago + " " + p.valor.ToString("0", CultureInfo.InvariantCulture))));
         }
 
         [Fact]
@@ -142,6 +144,12 @@ namespace EllaLix.Tests
 
             Assert.Contains("[toast] Valores almacenados", salida);
             Assert.Equal(new[] { "10,000", "20,000", "50,000" }, estacionDA.traerBotonesDinero().OrderBy(b => b.idBoton).Select(b => b.valor));
+
+            // The fuel sale's amount step offers them, and one puts its amount into the preset.
+            string producto = sesion("ProductoActivity", "click ButtonBotonDinero2\n");
+            Assert.Contains("ButtonBotonDinero1  Button  \"10,000\"", producto);
+            Assert.Contains("ButtonBotonDinero3  Button  \"50,000\"", producto);
+            Assert.Contains("EditTextValorPreset  EditText  \"20000\"", producto);
         }
 
         [Fact]
