@@ -166,9 +166,21 @@ namespace EllaLix
 
         private void ButtonAceptar_Click(object sender, EventArgs e)
         {
+            int vlValorRecarga;
+            if (EditTextNumeroRecarga.Text == "")
+            {
+                Toast.MakeText(this, "Ingrese el número de celular", ToastLength.Short).Show();
+                return;
+            }
+            if (!int.TryParse(EditTextValorDinero.Text, out vlValorRecarga))
+            {
+                Toast.MakeText(this, "Ingrese el valor de la recarga", ToastLength.Short).Show();
+                return;
+            }
+
             new RealizarRecarga(this).Execute(new DatosRecarga { idEstacion = vgPreferencias.idEstacion, idIslero = vgPreferencias.idIslero, idCorte = vgPreferencias.idTurnoLocal,
                 fechaInicioTurno = DateTime.ParseExact(vgPreferencias.fechaInicioTurno, "yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture), fechaRecarga = DateTime.Now,
-                numeroRecarga = EditTextNumeroRecarga.Text, valorRecarga = int.Parse(EditTextValorDinero.Text), codigoProveedor = SpinnerOperador.SelectedItemPosition.ToString(),
+                numeroRecarga = EditTextNumeroRecarga.Text, valorRecarga = vlValorRecarga, codigoProveedor = SpinnerOperador.SelectedItemPosition.ToString(),
                 proveedor = SpinnerOperador.SelectedItem.ToString(), clave = EditTextClave.Text, url = Resources.GetString(Resource.String.SERVICIO_OBDARIX) });
         }
 

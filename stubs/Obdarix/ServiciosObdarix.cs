@@ -1,5 +1,6 @@
 // Replacement of the Obdarix top-up service: the operation the app calls, on its own store of station accounts.
 using System;
+using System.Linq;
 using System.ServiceModel;
 using ServiciosObdarix_Pritalio;
 
@@ -30,6 +31,10 @@ namespace Obdarix
                 if (cuenta == null || username != pIdEstacion.ToString() || cuenta.Clave != password)
                 {
                     return new RespuestaRecarga { codigo = "01", estado = false, mensaje = "Credenciales incorrectas. Verifique la clave de la estación." };
+                }
+                if (string.IsNullOrEmpty(pNumero) || !pNumero.All(char.IsDigit))
+                {
+                    return new RespuestaRecarga { codigo = "03", estado = false, mensaje = "Número de celular no válido. Verifique el número." };
                 }
                 if (cuenta.SaldoActual < pValor)
                 {

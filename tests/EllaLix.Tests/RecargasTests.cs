@@ -28,7 +28,7 @@ namespace EllaLix.Tests
             Directory.Delete(carpeta, true);
         }
 
-        string recargar(string clave)
+        string recargar(string numero, string clave, bool conValor = true)
         {
             var bin = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/'));
             var raiz = bin;
@@ -45,7 +45,7 @@ namespace EllaLix.Tests
             using (var p = Process.Start(psi))
             {
                 var errores = p.StandardError.ReadToEndAsync();
-                p.StandardInput.Write("type EditTextNumeroRecarga 3001234567\nchoose SpinnerOperador Claro\nclick ButtonOpcionDinero4\n"
+                p.StandardInput.Write("type EditTextNumeroRecarga " + numero + "\nchoose SpinnerOperador Claro\n" + (conValor ? "click ButtonOpcionDinero4\n" : "")
                     + "type EditTextClave " + clave + "\nclick ButtonAceptar\nwait 5\nback\nshow\nquit\n");
                 p.StandardInput.Close();
                 string salida = p.StandardOutput.ReadToEnd();
@@ -57,19 +57,27 @@ namespace EllaLix.Tests
         [Fact]
         public void RecargaAprobadaMuestraLaAutorizacion()
         {
-            string salida = recargar("1234");
+            string salida = recargar("3001234567", "1234");
 
             Assert.Contains("[actividad] ObdarixExitoRecargaActivity", salida);
             Assert.Contains("Autorización: 7", salida);
         }
 
+        // The app refuses an empty number or amount; the service refuses a wrong key and a number that is not a phone number.
         [Fact]
-        public void ClaveErradaSeRechaza()
+        public void RecargasRechazadas()
         {
-            string salida = recargar("0000");
+            string sinNumero = recargar("", "1234");
+            string sinValor = recargar("3001234567", "1234", false);
+            string claveErrada = recargar("3001234567", "0000");
+            string numeroInvalido = recargar("300-1234567", "1234");
 
-            Assert.DoesNotContain("ObdarixExitoRecargaActivity", salida);
-            Assert.Contains("Credenciales incorrectas", salida);
+            Assert.Contains("[toast] Ingrese el número de celular", sinNumero);
+            Assert.Contains("[toast] Ingrese el valor de la recarga", sinValor);
+            Assert.Contains("Credenciales incorrectas", claveErrada);
+            Assert.Contains("Número de celular no válido", numeroInvalido);
+            foreach (string salida in new[] { sinNumero, sinValor, claveErrada, numeroInvalido })
+                Assert.DoesNotContain("ObdarixExitoRecargaActivity", salida);
         }
     }
 }
