@@ -32,10 +32,11 @@ namespace EllaLix.Host
             Z90.Dispositivo.Registrar();
             string inicial = args.FirstOrDefault();
             var lector = new Thread(() => Leer()) { IsBackground = true };
+            // Commands are read once the launcher activity is shown: its start is queued on the UI thread before them.
             Plataforma.EjecutarBucle(() =>
             {
-                lector.Start();
-                Pantalla.Lanzar(app, inicial);
+                try { Pantalla.Lanzar(app, inicial); }
+                finally { Plataforma.Publicar(() => lector.Start()); }
             });
             // Timers and threads the app started must not keep the program alive.
             Environment.Exit(0);

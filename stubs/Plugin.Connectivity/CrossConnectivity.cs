@@ -14,7 +14,8 @@ namespace Plugin.Connectivity
     {
         public bool IsConnected
         {
-            get { return NetworkInterface.GetIsNetworkAvailable(); }
+            // ELLALIX_NETWORK=0 is the host's "no network", as for the platform stand-in's ConnectivityManager.
+            get { return Environment.GetEnvironmentVariable("ELLALIX_NETWORK") != "0" && NetworkInterface.GetIsNetworkAvailable(); }
         }
 
         public async Task<bool> IsReachable(string host, int msTimeout = 5000)

@@ -35,6 +35,7 @@ namespace ServidorEllaLix
         public List<VentaCanastilla> VentasCanastilla = new List<VentaCanastilla>();
         public List<VentaBeagleModel> VentasBeagle = new List<VentaBeagleModel>();
         public List<AutorizacionCanastilla> AutorizacionesCanastilla = new List<AutorizacionCanastilla>();
+        public List<AutorizacionCombustible> AutorizacionesCombustible = new List<AutorizacionCombustible>();
 
         public static Almacen Cargar(string pArchivo)
         {
@@ -127,5 +128,12 @@ namespace ServidorEllaLix
         public decimal Valor { get; set; }
         public int IdVentaCanastilla { get; set; }
         public string InformacionAdicional { get; set; }
+    }
+
+    // A credit fuel sale's online authorization: the sale that comes back with its number is debited from the account.
+    public class AutorizacionCombustible
+    {
+        public string NumeroAutorizacionOnLine { get; set; }
+        public int IdCuenta { get; set; }
     }
 }

@@ -106,6 +106,9 @@ namespace ServidorEllaLix
             var grado = Grados(venta.idEstacion).FirstOrDefault(g => g.idGrado == venta.idGrado);
             var tanque = grado == null ? null : a.Tanques.FirstOrDefault(t => t.idTanque == grado.idTanque);
             if (tanque != null) tanque.volumenTanque -= (double)venta.volumen;
+            var autorizacion = a.AutorizacionesCombustible.FirstOrDefault(x => !string.IsNullOrEmpty(venta.numeroAutorizacionOnLine) && x.NumeroAutorizacionOnLine == venta.numeroAutorizacionOnLine);
+            var cuenta = autorizacion == null ? null : a.Cuentas.FirstOrDefault(c => c.IdCuenta == autorizacion.IdCuenta);
+            if (cuenta != null) cuenta.SaldoActual -= venta.dinero - venta.valorDescuentoCalculado;
             if (acumulaPuntos)
             {
                 var cliente = a.ClientesFidelidad.FirstOrDefault(c => c.Documento == venta.identificadorWeb);
@@ -392,6 +395,7 @@ namespace ServidorEllaLix
                 respuesta.volumenAutorizado = precioLocal > 0 ? Math.Round(cuenta.SaldoActual / precioLocal, 3) : 0;
                 respuesta.EsPorcentajeDescuento = cuenta.EsPorcentaje;
                 respuesta.valorDescuneto = cuenta.ValorDescuento;
+                a.AutorizacionesCombustible.Add(new AutorizacionCombustible { NumeroAutorizacionOnLine = respuesta.NumeroAutorizacionOnLine, IdCuenta = cuenta.IdCuenta });
             }
             return respuesta;
         }

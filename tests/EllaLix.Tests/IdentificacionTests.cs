@@ -14,8 +14,8 @@ using Xunit;
 namespace EllaLix.Tests
 {
     // Identification and loyalty on the fuel sale, typed into the console host (stubs/Host) as a person would, against a web-service
-    // replacement of their own (stubs/ServidorEllaLix on a free port) whose seed is datos.xml's station as station 2 with terminal
-    // ellalix-host-0002 (so that its broker topics and MQTT clients are apart from the other tests').
+    // replacement of their own (stubs/ServidorEllaLix on a free port) whose seed is datos.xml's station 1 as station 2 with terminal
+    // ellalix-host-0002 (so that its broker topics and MQTT clients are apart from the other tests'; the seed's station 2 becomes 9).
     public class IdentificacionTests : IClassFixture<IdentificacionTests.Estacion>, IDisposable
     {
         const string Terminal = "ellalix-host-0002";
@@ -49,7 +49,7 @@ namespace EllaLix.Tests
             public Estacion()
             {
                 Directory.CreateDirectory(carpeta);
-                XElement raiz = XElement.Parse(File.ReadAllText(Path.Combine(stubs, "ServidorEllaLix", "datos.xml")).Replace("dEstacion>1<", "dEstacion>2<")
+                XElement raiz = XElement.Parse(File.ReadAllText(Path.Combine(stubs, "ServidorEllaLix", "datos.xml")).Replace("dEstacion>2<", "dEstacion>9<").Replace("dEstacion>1<", "dEstacion>2<")
                     .Replace("ellalix-host-0001", Terminal));
                 raiz.Save(datos);
 
@@ -246,7 +246,8 @@ namespace EllaLix.Tests
         {
             string salida = sesion("SolicitaSaldoActivity", "type EditTextIdentificador 5000111122223333\ntype EditTextClave 2468\nclick ButtonConsultarSaldo\nwait 3\nshow\n");
 
-            Assert.Contains("TextViewSaldo  TextView  \"Saldo disponible: 500,000\\nTransportes Andinos XYZ987\"", salida);
+            // The other tests' credit sales lower the balance of 500,000.
+            Assert.Matches("TextViewSaldo  TextView  \"Saldo disponible: [0-9,]+\\\\nTransportes Andinos XYZ987\"", salida);
         }
 
         // A sale of position 1 that is not given to a loyalty programme: its plate and mileage are added.
