@@ -92,9 +92,10 @@ namespace Entidades
 		{
 			if (!ComportamientoPorcentajeVariacionInventarioCombustible.Columns.Contains(tanque))
 			{
-				// An empty datos gives index -1, and Rows[-1] throws.
+				// An empty datos adds no summary row, only a column of zeros.
 				int ultimaFila = datos.Rows.Count - 1;
-				PorcentajeVariacionInventarioCombustible.Rows.Add(new object[] { tanque, datos.Rows[ultimaFila]["Variacion"].ToString(), datos.Rows[ultimaFila]["VariacionAcumulada"] });
+				if (ultimaFila >= 0)
+					PorcentajeVariacionInventarioCombustible.Rows.Add(new object[] { tanque, datos.Rows[ultimaFila]["Variacion"].ToString(), datos.Rows[ultimaFila]["VariacionAcumulada"] });
 
 				DataColumn columna = new DataColumn(tanque, typeof(decimal));
 				// Days with no reading show 0 and not DBNull.
@@ -129,8 +130,10 @@ namespace Entidades
 						// The monthly volume is always divided by 30, whatever the month length,
 						// e.g. 9000 gives 300 a day.
 						decimal volumenPromedioDiarioVentasCombustible = Convert.ToDecimal(drPromedioMensual["Volumen"]) / 30;
+						if (volumenPromedioDiarioVentasCombustible == 0)
+							break;
 
-						// Zero average sales throws DivideByZeroException. Convert.ToInt32 rounds
+						// Products with zero average sales are skipped. Convert.ToInt32 rounds
 						// half to even, e.g. 4500/300 = 15 days, 2.5 gives 2.
 						int daysLeft = Convert.ToInt32(volumenInventarioCombustible / volumenPromedioDiarioVentasCombustible);
 						// Only positive estimates add rows, so a negative inventory gives none.
@@ -154,6 +157,8 @@ namespace Entidades
 						string producto = Convert.ToString(drInventario["Producto"]);
 						decimal volumenInventarioCombustible = Convert.ToDecimal(drInventario["VolumenCombustible"]);
 						decimal volumenPromedioDiarioVentasCombustible = Convert.ToDecimal(drPromedioMensual["Volumen"]) / 30;
+						if (volumenPromedioDiarioVentasCombustible == 0)
+							break;
 
 						int daysLeft = Convert.ToInt32(volumenInventarioCombustible / volumenPromedioDiarioVentasCombustible);
 						// A product that appears twice in inventory would add the same column name

@@ -14,11 +14,13 @@ namespace EllaLix.Tests
             inventario.Columns.Add("VolumenCombustible", typeof(decimal));
             inventario.Rows.Add("CORRIENTE", 4500m);
             inventario.Rows.Add("ACPM", 600m);
+            inventario.Rows.Add("EXTRA", 1000m);
             var promedio = new DataTable();
             promedio.Columns.Add("Producto", typeof(string));
             promedio.Columns.Add("Volumen", typeof(decimal));
             promedio.Rows.Add("ACPM", 9000m);
             promedio.Rows.Add("CORRIENTE", 9000m);
+            promedio.Rows.Add("EXTRA", 0m);
 
             var kpis = new KPIsDashboard();
             kpis.EstimarDiasInventarioCombustible(inventario, promedio);
@@ -29,6 +31,9 @@ namespace EllaLix.Tests
             Assert.Equal(2, kpis.ResumenEstimacionDiasInventarioCombustible.Rows[1]["EstimacionDiasInventarioCombustible"]);
             Assert.Equal(4200m, kpis.EstimacionDiasInventarioCombustible.Rows[1]["CORRIENTE"]);
             Assert.Equal(0m, kpis.EstimacionDiasInventarioCombustible.Rows[2]["ACPM"]);
+            // A product with no sales in the month gets no estimate.
+            Assert.Equal(2, kpis.ResumenEstimacionDiasInventarioCombustible.Rows.Count);
+            Assert.False(kpis.EstimacionDiasInventarioCombustible.Columns.Contains("EXTRA"));
         }
     }
 }
