@@ -38,6 +38,7 @@ namespace EllaLix
             }
             catch (System.Exception e)
             {
+                return null;
                 
             }
             return (Java.Lang.Object)apkrealpath;
