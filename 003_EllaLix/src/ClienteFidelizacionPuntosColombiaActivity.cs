@@ -208,10 +208,9 @@ namespace EllaLix
 
         private void ButtonContinuarFidelizacion_Click(object sender, EventArgs e)
         {
-            // Decimals go through ToString before int.Parse or float.Parse. int.Parse throws
-            // FormatException when the text has a fractional part, so 1500 works but 1500.5 does
-            // not.
-            vgPreferencias.setIdentificacionFidelidad(vlIdTipoDocumentoFid, vlDocumentoFid, "PNCOL", vlAcumula, vlRedime, int.Parse(vlPuntaje.ToString()), "", float.Parse(vlPuntajeEnDinero.ToString()), int.Parse(vlPuntosExpiran.ToString()), vlFechaExpiranPuntos);
+            // Points are cast to int, which drops any fractional part, so 1500.5 becomes 1500.
+            // The money value goes through ToString before float.Parse.
+            vgPreferencias.setIdentificacionFidelidad(vlIdTipoDocumentoFid, vlDocumentoFid, "PNCOL", vlAcumula, vlRedime, (int)vlPuntaje, "", float.Parse(vlPuntajeEnDinero.ToString()), (int)vlPuntosExpiran, vlFechaExpiranPuntos);
 
             Intent localIntent = new Intent(this, typeof(IdentificarVehiculoActivity));
             StartActivity(localIntent);
