@@ -153,11 +153,15 @@ namespace EllaLix
 
             // The countdown starts after the result is displayed. Timer_Elapsed then sends the
             // screen home after 30 seconds without a choice.
-            timer = new System.Timers.Timer();
-            timer.Interval = 30000;
-            timer.Enabled = true;
-            timer.Elapsed += new ElapsedEventHandler(Timer_Elapsed);
-            timer.Start();
+            this.RunOnUiThread(() =>
+            {
+                if (IsDestroyed) return;
+                timer = new System.Timers.Timer();
+                timer.Interval = 30000;
+                timer.Enabled = true;
+                timer.Elapsed += new ElapsedEventHandler(Timer_Elapsed);
+                timer.Start();
+            });
         }
 
         private void Timer_Elapsed(object sender, ElapsedEventArgs e)

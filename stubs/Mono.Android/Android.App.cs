@@ -68,6 +68,7 @@ namespace Android.App
 
         public virtual Intent Intent { get; set; }
         public bool IsFinishing { get; private set; }
+        public bool IsDestroyed { get; private set; }
         public virtual Application Application => (Application)Plataforma.Aplicacion;
         public virtual Window Window => ventana ?? (ventana = new Window(this));
         public virtual MenuInflater MenuInflater => new MenuInflater(this);
@@ -130,7 +131,7 @@ namespace Android.App
         internal void Reanudar() { OnResume(); reanudada = true; PrepararMenu(); OnWindowFocusChanged(true); }
         internal void Pausar() { OnWindowFocusChanged(false); reanudada = false; OnPause(); }
         internal void Detener() => OnStop();
-        internal void Destruir() => OnDestroy();
+        internal void Destruir() { IsDestroyed = true; OnDestroy(); }
         internal void EntregarResultado(int codigo, Result resultado, Intent datos) => OnActivityResult(codigo, resultado, datos);
 
         internal void PrepararMenu()
