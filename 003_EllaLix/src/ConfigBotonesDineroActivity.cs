@@ -117,7 +117,7 @@ namespace EllaLix
 
             string resultado = "";
             if (vlCampo != "")
-                resultado = string.Format(CultureInfo.InvariantCulture, "{0:N0}", float.Parse(vlCampo));
+                resultado = string.Format(CultureInfo.InvariantCulture, "{0:N0}", float.Parse(vlCampo, CultureInfo.InvariantCulture));
 
             // The handler is detached while the text is replaced. Otherwise setting Text would
             // fire AfterTextChanged again and recurse.
@@ -143,7 +143,7 @@ namespace EllaLix
 
             string resultado = "";
             if (vlCampo != "")
-                resultado = string.Format(CultureInfo.InvariantCulture, "{0:N0}", float.Parse(vlCampo));
+                resultado = string.Format(CultureInfo.InvariantCulture, "{0:N0}", float.Parse(vlCampo, CultureInfo.InvariantCulture));
 
             // Detached during the rewrite so the new text does not trigger this handler again.
             EditTextConfigDinero2.AfterTextChanged -= this.EditTextConfigDinero2_AfterTextChanged;
@@ -165,7 +165,7 @@ namespace EllaLix
 
             string resultado = "";
             if (vlCampo != "")
-                resultado = string.Format(CultureInfo.InvariantCulture, "{0:N0}", float.Parse(vlCampo));
+                resultado = string.Format(CultureInfo.InvariantCulture, "{0:N0}", float.Parse(vlCampo, CultureInfo.InvariantCulture));
 
             // Detached during the rewrite so the new text does not trigger this handler again.
             EditTextConfigDinero3.AfterTextChanged -= this.EditTextConfigDinero3_AfterTextChanged;
