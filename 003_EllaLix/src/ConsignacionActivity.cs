@@ -156,7 +156,7 @@ namespace EllaLix
             {
                 // N0 with the invariant culture adds comma grouping and drops decimals: typing
                 // 1234567 shows "1,234,567".
-                formato = String.Format(CultureInfo.InvariantCulture, "{0:N0}", float.Parse(str));
+                formato = String.Format(CultureInfo.InvariantCulture, "{0:N0}", decimal.Parse(str));
             }
 
             // The handler is detached while the text is replaced; otherwise setting Text would
@@ -180,7 +180,7 @@ namespace EllaLix
             if (str != "")
             {
                 // Same formatting as the coins field: 50000 becomes "50,000".
-                formato = String.Format(CultureInfo.InvariantCulture, "{0:N0}", float.Parse(str));
+                formato = String.Format(CultureInfo.InvariantCulture, "{0:N0}", decimal.Parse(str));
             }
 
             EditTextValorBilletes.AfterTextChanged -= EditTextValorBilletes_AfterTextChanged;
