@@ -184,7 +184,6 @@ namespace EllaLix
                 {                   
                     int id = 0;
                     confActualizada = Estacion.InsertarDatosFactura(IdVentaLocalPOS, this.clientePOS, id, "", vgPreferencias.idEstacion, recibo,nitClientePOS);
-                    return;
                 }
                 else {
                     confActualizada = Estacion.InsertarDatosFactura(IdVentaLocalPOS, this.textNombre.Text, int.Parse(txtIdentificacion.Text), this.txtDireccion.Text, vgPreferencias.idEstacion, recibo, nitClientePOS);

@@ -184,6 +184,10 @@ namespace EllaLix.Tests
                 Assert.Equal("80123456", venta.identificacionFactura);
             }
             Assert.Contains("JUAN PEREZ", salida.Substring(salida.LastIndexOf("> show")));
+
+            // Identification 0, the final consumer: saved with the sale's customer, and the screen goes back to the sales.
+            string consumidorFinal = sesion("UltimasVentasActivity", "choose listViewUltimasVentas 0\npress 1\ntype txtIdentificacion 0\nclick btnAceptar\npress Aceptar\nwait 2\n");
+            Assert.Contains("[actividad] UltimasVentasActivity", consumidorFinal.Substring(consumidorFinal.IndexOf("> press Aceptar")));
         }
 
         [Fact]
