@@ -183,6 +183,7 @@ namespace EllaLix
             timerBrillo.Stop();
             timerBrillo.Interval = 30000;
             timerBrillo.Enabled = true;
+            timerBrillo.Elapsed -= TimerBrillo_Elapsed;
             timerBrillo.Elapsed += TimerBrillo_Elapsed;
             timerBrillo.Start();
         }
@@ -364,7 +365,7 @@ namespace EllaLix
                     }
                     catch (Exception ex)
                     {
-                        SetAdmin(false, true);
+                        SetAdmin(false, false);
                         RunOnUiThread(() =>
                         {
                             Toast.MakeText(this, "Catch " + ex.Message, ToastLength.Long).Show();
@@ -417,7 +418,7 @@ namespace EllaLix
                         bool bIsReachable;
                         if(vgPreferencias.idControladorEDS == "SKY")
                         {
-                            bIsReachable = this.IsReachableMQTT();
+                            bIsReachable = await System.Threading.Tasks.Task.Run(() => this.IsReachableMQTT());
                         }
                         else
                         {
@@ -1033,6 +1034,10 @@ namespace EllaLix
             }
             catch (Exception ex)
             {
+                RunOnUiThread(() =>
+                {
+                    Toast.MakeText(this, "Catch " + ex.Message, ToastLength.Long).Show();
+                });
             }
         }
 
