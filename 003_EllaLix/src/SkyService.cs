@@ -422,11 +422,22 @@ namespace EllaLix
         private void iniciarServicio(string pMotivoInicio)
         {
             iniciandoServicio = true;
+            try
+            {
             
             vlTopic = "EDS/" + vgPreferencias.idEstacion.ToString() + "/#";
             string vlRutaLocalBD = this.Resources.GetString(Resource.String.RutaBD);
 
             Console.WriteLine("Se va a Conectar a: " + vgPreferencias.mqttURL);
+
+            if (mqttClient != null)
+            {
+                mqttClient.MqttMsgPublishReceived -= EventPublished;
+                mqttClient.ConnectionClosed -= EventClosed;
+                mqttClient.MqttMsgUnsubscribed -= EventUnsubscribed;
+                try { if (mqttClient.IsConnected) mqttClient.Disconnect(); }
+                catch { }
+            }
             
             if (vgPreferencias.mqttEsSSL) 
             { 
@@ -497,6 +508,11 @@ namespace EllaLix
                     .Build();
 
                 StartForeground(NOTIFICATION_ID, vlNotification);
+                iniciandoServicio = false;
+            }
+            }
+            finally
+            {
                 iniciandoServicio = false;
             }
         }
@@ -796,6 +812,19 @@ namespace EllaLix
             string vlRespuesta = vlDispensadorBL.estoyVivo(false, "Destruido", vgPreferencias.imei, vgPreferencias.idEstacion);
 
             terminarServicio = true;
+
+            UnregisterReceiver(mReceiver);
+            UnregisterReceiver(mAlarmReceiver);
+            LocalBroadcastManager.GetInstance(this).UnregisterReceiver(mReceiverInterfaz);
+
+            if (mqttClient != null)
+            {
+                mqttClient.MqttMsgPublishReceived -= EventPublished;
+                mqttClient.ConnectionClosed -= EventClosed;
+                mqttClient.MqttMsgUnsubscribed -= EventUnsubscribed;
+                try { if (mqttClient.IsConnected) mqttClient.Disconnect(); }
+                catch { }
+            }
 
             base.OnDestroy();
         }
