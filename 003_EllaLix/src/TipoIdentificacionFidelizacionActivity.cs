@@ -442,10 +442,10 @@ namespace EllaLix
                             var posIniTarjeta = splitResultado[0].IndexOf("=");
                             var posFinTarjeta = splitResultado[0].IndexOf("^");
 
-                            if (posIniTarjeta > -1 && posFinTarjeta > -1)
+                            if (posIniTarjeta > -1 && posFinTarjeta > posIniTarjeta)
                             {
-                                // If '^' comes before '=', the length is negative and Substring
-                                // throws.
+                                // Only taken when '^' comes after '=', so the length is never
+                                // negative.
                                 tarjeta = splitResultado[0].Substring(posIniTarjeta + 1, posFinTarjeta - posIniTarjeta - 1);
                                 var isNumeric = new Regex(@"^\d+$");
                                 esNumerico = isNumeric.Match(tarjeta).Success;
@@ -494,7 +494,7 @@ namespace EllaLix
                             if (!esNumerico)
                             {
                                 //CUANDO LA TARJETA NO VIENE EN TRACK1, SE INTENTA LEER EL TRACK2
-                                tarjeta = track2;
+                                tarjeta = track2 ?? "";
                                 var isNumeric = new Regex(@"^\d+$");
                                 esNumerico = isNumeric.Match(tarjeta).Success;
                             }
