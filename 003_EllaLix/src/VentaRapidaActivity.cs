@@ -169,7 +169,7 @@ namespace EllaLix
             if (switchMiles.Checked && tipoPreset == "D" && value != "" && !_borrar)
             {
 
-                var valorEditable = Convert.ToDouble(value);
+                var valorEditable = Convert.ToDouble(value, CultureInfo.InvariantCulture);
                 if (valorEditable < 10000000)
                 {
                     if (valorEditable < 1000)
@@ -183,7 +183,8 @@ namespace EllaLix
                         // the thousands. For example, "5,0000" is 50000, which becomes "50" and
                         // then "50000", shown as "50,000". Padding happens only while the result
                         // stays below 9,990,000.
-                        valorSinMil = valorSinMil.Replace("000", "");
+                        var indiceMil = valorSinMil.LastIndexOf("000", StringComparison.Ordinal);
+                        if (indiceMil >= 0) valorSinMil = valorSinMil.Remove(indiceMil, 3);
 
                         var resultadoMil = Convert.ToDouble(valorSinMil) * 1000;
                         if (resultadoMil < 9990000) value = valorSinMil + "000";
@@ -195,7 +196,7 @@ namespace EllaLix
             _borrar = false;
             if (value == ".") value = "0.";
             editable = "";
-            if (value != "") editable = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:N0}", float.Parse(value));
+            if (value != "") editable = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:N0}", float.Parse(value, CultureInfo.InvariantCulture));
             // The handler unsubscribes while it sets Text, because writing the text would
             // otherwise call this handler again and loop.
             EditTextValorDineroVR.AfterTextChanged -= EditTextValorDineroVR_AfterTextChanged;
@@ -318,9 +319,9 @@ namespace EllaLix
             }
             else
             {
-                // The text holds "," group separators from the formatter, so the result of parsing
-                // depends on the device culture.
-                vgPreferencias.setValorProgramado(float.Parse(EditTextValorDineroVR.Text));
+                // The text holds "," group separators from the formatter, so it is parsed with the
+                // same invariant culture that wrote it.
+                vgPreferencias.setValorProgramado(float.Parse(EditTextValorDineroVR.Text, CultureInfo.InvariantCulture));
                 vgPreferencias.setTipoProgramacion(tipoPreset);
             }
 
