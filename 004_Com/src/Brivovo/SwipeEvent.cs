@@ -251,6 +251,7 @@ namespace Com.Brivovo {
                 _members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Object;ILjava/lang/String;)V", this, __args);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p2);
+                global::System.GC.KeepAlive (p0);
             }
         }
 
