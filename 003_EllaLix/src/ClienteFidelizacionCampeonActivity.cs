@@ -205,11 +205,15 @@ namespace EllaLix
 
             // The 30-second countdown starts only after the result is on screen, so a slow service
             // does not cut the cashier's time short.
-            timer = new System.Timers.Timer();
-            timer.Interval = 30000;
-            timer.Enabled = true;
-            timer.Elapsed += Timer_Elapsed;
-            timer.Start();
+            this.RunOnUiThread(() =>
+            {
+                if (IsDestroyed) return;
+                timer = new System.Timers.Timer();
+                timer.Interval = 30000;
+                timer.Enabled = true;
+                timer.Elapsed += Timer_Elapsed;
+                timer.Start();
+            });
 
         }
 

@@ -188,11 +188,15 @@ namespace EllaLix
             }
 
             // The 30-second countdown starts only once the outcome is displayed.
-            timer = new System.Timers.Timer();
-            timer.Interval = 30000;
-            timer.Enabled = true;
-            timer.Elapsed += Timer_Elapsed;
-            timer.Start();
+            this.RunOnUiThread(() =>
+            {
+                if (IsDestroyed) return;
+                timer = new System.Timers.Timer();
+                timer.Interval = 30000;
+                timer.Enabled = true;
+                timer.Elapsed += Timer_Elapsed;
+                timer.Start();
+            });
         }
 
         /// <summary>

@@ -175,11 +175,15 @@ namespace EllaLix
 
             // The timer is created only after the result is shown, so the 30 seconds count from
             // the answer, not from opening the screen. Until then the field is null.
-            timer = new System.Timers.Timer();
-            timer.Interval = 30000;
-            timer.Enabled = true;
-            timer.Elapsed += new ElapsedEventHandler(Timer_Elapsed);
-            timer.Start();
+            this.RunOnUiThread(() =>
+            {
+                if (IsDestroyed) return;
+                timer = new System.Timers.Timer();
+                timer.Interval = 30000;
+                timer.Enabled = true;
+                timer.Elapsed += new ElapsedEventHandler(Timer_Elapsed);
+                timer.Start();
+            });
         }
 
         /// <summary>
