@@ -146,8 +146,8 @@ namespace EllaLix
                 Encab += "" + (char)27 + (char)97 + (char)0;
                 MensajeImprimir = Encab + MensajeImprimir;
 
-                string Inicializacion = "" + (char)GS + (char)86 + (char)65 + (char)0;
-                string bold = "" + GS + "L" + (char)64 + "" + (char)0 + "" + (char)0;
+                string cmdCut = "" + GS + (char)86 + (char)65 + (char)0;
+                string cmdInicializa = "" + GS + "L" + (char)64 + "" + (char)0 + "" + (char)0;
                 MensajeImprimir = MensajeImprimir.Replace("\n", "\n ");
                 string mensaje = "";
                 for (int i = 1; i <= NumeroCopias; i++)
@@ -156,7 +156,7 @@ namespace EllaLix
                     {
                         MensajeImprimir = MensajeImprimir.Replace("                        ", "C O P I A   R E C I B O ");
                     }
-                    mensaje = mensaje + bold + MensajeImprimir + "\n" + Inicializacion + "\n\n";
+                    mensaje = mensaje + cmdInicializa + MensajeImprimir + "\n" + cmdCut + "\n\n";
                 }
                 byte[] datos = Encoding.UTF8.GetBytes(mensaje);
 
@@ -313,12 +313,12 @@ namespace EllaLix
             string temp = MensajeImprimir + "\n\n\n\n ";
             try
             {
-                string Inicializacion = "" + (char)GS + (char)86 + (char)65 + (char)0;
-                string bold = "" + GS + "L" + (char)64 + "" + (char)0 + "" + (char)0;
+                string cmdCut = "" + GS + (char)86 + (char)65 + (char)0;
+                string cmdInicializa = "" + GS + "L" + (char)64 + "" + (char)0 + "" + (char)0;
                 if (!mmDevice.Name.StartsWith("Printer0"))
                 {
-                    bold = "";
-                    Inicializacion = "";
+                    cmdInicializa = "";
+                    cmdCut = "";
                 }
 
                 if (mmDevice.Name.StartsWith("Printer0"))
@@ -338,7 +338,7 @@ namespace EllaLix
                     {
                         temp = temp.Replace("                        ", "C O P I A   R E C I B O ");
                     }
-                    mensaje = mensaje + bold + temp + "\n" + Inicializacion + "\n\n";
+                    mensaje = mensaje + cmdInicializa + temp + "\n" + cmdCut + "\n\n";
                 }
                 byte[] buffer = Encoding.UTF8.GetBytes(mensaje);
                 mmOutputStream.Write(buffer, 0, buffer.Length);
@@ -498,8 +498,8 @@ namespace EllaLix
                 Encab += "" + (char)27 + (char)97 + (char)0;
                 MensajeImprimir = Encab + MensajeImprimir;
 
-                string Inicializacion = "" + (char)GS + (char)86 + (char)65 + (char)0;
-                string bold = "" + GS + "L" + (char)64 + "" + (char)0 + "" + (char)0;
+                string cmdCut = "" + GS + (char)86 + (char)65 + (char)0;
+                string cmdInicializa = "" + GS + "L" + (char)64 + "" + (char)0 + "" + (char)0;
                 MensajeImprimir = MensajeImprimir.Replace("\n", "\n ");
                 string mensaje = "";
                 for (int i = 1; i <= NumeroCopias; i++)
@@ -508,7 +508,7 @@ namespace EllaLix
                     {
                         MensajeImprimir = MensajeImprimir.Replace("                        ", "C O P I A   R E C I B O ");
                     }
-                    mensaje = mensaje + bold + MensajeImprimir + "\n";
+                    mensaje = mensaje + cmdInicializa + MensajeImprimir + "\n";
                 }
                 byte[] datos = Encoding.UTF8.GetBytes(mensaje);
 
@@ -702,12 +702,12 @@ namespace EllaLix
             string temp = MensajeImprimir + "\n\n\n\n ";
             try
             {
-                string Inicializacion = "" + (char)GS + (char)86 + (char)65 + (char)0;
-                string bold = "" + GS + "L" + (char)64 + "" + (char)0 + "" + (char)0;
+                string cmdCut = "" + GS + (char)86 + (char)65 + (char)0;
+                string cmdInicializa = "" + GS + "L" + (char)64 + "" + (char)0 + "" + (char)0;
                 if (!mmDevice.Name.StartsWith("Printer0"))
                 {
-                    bold = "";
-                    Inicializacion = "";
+                    cmdInicializa = "";
+                    cmdCut = "";
                 }
 
                 if (mmDevice.Name.StartsWith("Printer0"))
@@ -727,7 +727,7 @@ namespace EllaLix
                     {
                         temp = temp.Replace("                        ", "C O P I A   R E C I B O ");
                     }
-                    mensaje = mensaje + bold + temp + "\n" + Inicializacion + "\n\n";
+                    mensaje = mensaje + cmdInicializa + temp + "\n" + cmdCut + "\n\n";
                 }
                 byte[] buffer = Encoding.UTF8.GetBytes(mensaje);
                 mmOutputStream.Write(buffer, 0, buffer.Length);

@@ -127,8 +127,8 @@ namespace EllaLix
 
         private void irAMenuHome()
         {
-            var items = new Intent(this, typeof(MenuHomeActivity));
-            this.StartActivity(items);
+            var localIntent = new Intent(this, typeof(MenuHomeActivity));
+            this.StartActivity(localIntent);
             this.Finish();
         }
 

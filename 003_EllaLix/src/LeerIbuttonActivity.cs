@@ -145,8 +145,8 @@ namespace EllaLix
         {
             if (item.ItemId == Android.Resource.Id.Home)
             {
-                var items = new Intent(this, typeof(MenuHomeActivity));
-                this.StartActivity(items);
+                var localIntent = new Intent(this, typeof(MenuHomeActivity));
+                this.StartActivity(localIntent);
                 this.Finish();
                 return true;
             }
@@ -155,8 +155,8 @@ namespace EllaLix
 
         public override void OnBackPressed()
         {
-            var items = new Intent(this, typeof(MenuHomeActivity));
-            this.StartActivity(items);
+            var localIntent = new Intent(this, typeof(MenuHomeActivity));
+            this.StartActivity(localIntent);
             this.Finish();
         }
 

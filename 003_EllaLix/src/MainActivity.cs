@@ -429,8 +429,8 @@ namespace EllaLix
                         {
                             if (vgPreferencias.idControladorEDS == "SKY")
                             {
-                                bool isRunning1 = this.IsServiceRunning(this, typeof(SkyService));
-                                if (!isRunning1)
+                                bool isSkyServiceRunning = this.IsServiceRunning(this, typeof(SkyService));
+                                if (!isSkyServiceRunning)
                                 {
                                     RunOnUiThread(() =>
                                     {
@@ -443,8 +443,8 @@ namespace EllaLix
                                 }
                             }
 
-                                bool isRunning2 = this.IsServiceRunning(this, typeof(SincronizaService));
-                                if (!isRunning2)
+                                bool isSincronizaServiceRunning = this.IsServiceRunning(this, typeof(SincronizaService));
+                                if (!isSincronizaServiceRunning)
                                 {
                                     RunOnUiThread(() =>
                                     {
@@ -452,8 +452,8 @@ namespace EllaLix
                                     }
                                     );
 
-                                    Intent intent2 = new Intent(this, typeof(SincronizaService));
-                                    this.StartService(intent2);
+                                    Intent intentSincroniza = new Intent(this, typeof(SincronizaService));
+                                    this.StartService(intentSincroniza);
                                 }
 
                         }

@@ -54,26 +54,26 @@ namespace EllaLix
             HandleEvents();
             BindData();
             // The operator list is bound last. Nothing before it reads the spinner's adapter.
-            FindBT();
+            CargarOperadores();
         }
 
-        private void FindBT()
+        private void CargarOperadores()
         {
-            List<string> lstBT = new List<string>();
+            List<string> lstOperadores = new List<string>();
 
             // Position 0 is a prompt, not a carrier, so the real carriers sit at positions 1 to 4.
-            lstBT.Add("Seleccione Operador...");
-            lstBT.Add("Claro");
-            lstBT.Add("Movistar");
-            lstBT.Add("Tigo");
-            lstBT.Add("ETB");
+            lstOperadores.Add("Seleccione Operador...");
+            lstOperadores.Add("Claro");
+            lstOperadores.Add("Movistar");
+            lstOperadores.Add("Tigo");
+            lstOperadores.Add("ETB");
 
 
             // Spinner_item_alineacion styles only the closed spinner. The dropdown rows use the
             // platform's stock layout set on the next line.
-            ArrayAdapter<string> dataAdapterBT = new ArrayAdapter<string>(this, Resource.Layout.spinner_item_alineacion, lstBT);
-            dataAdapterBT.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
-            SpinnerOperador.Adapter = dataAdapterBT;
+            ArrayAdapter<string> adaptadorOperadores = new ArrayAdapter<string>(this, Resource.Layout.spinner_item_alineacion, lstOperadores);
+            adaptadorOperadores.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
+            SpinnerOperador.Adapter = adaptadorOperadores;
         }
 
         private void FindViews()

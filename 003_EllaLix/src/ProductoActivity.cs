@@ -218,8 +218,8 @@ namespace EllaLix
         {
             if (item.ItemId == Android.Resource.Id.Home)
             {
-                var items = new Intent(this, typeof(MenuHomeActivity));
-                this.StartActivity(items);
+                var localIntent = new Intent(this, typeof(MenuHomeActivity));
+                this.StartActivity(localIntent);
                 this.Finish();
                 return true;
             }
@@ -228,8 +228,8 @@ namespace EllaLix
 
         public override void OnBackPressed()
         {
-            var items = new Intent(this, typeof(MenuHomeActivity));
-            this.StartActivity(items);
+            var localIntent = new Intent(this, typeof(MenuHomeActivity));
+            this.StartActivity(localIntent);
             this.Finish();
         }
 

@@ -653,12 +653,12 @@ namespace EllaLix
             }
             else if (vlMensaje.StartsWith("AT+R"))
             {
-                int idVentaTrans = 0;
+                int numeroLocalTerminalPaquete = 0;
 
                 EstacionBL vlEstacionBL = new EstacionBL(vlRutaLocalBD);
                 Mensaje vlMsg = new Mensaje(vlTopicMsg, vlMensaje);
                 
-                idVentaTrans = vlEstacionBL.insertarPaquete(vlMsg,
+                numeroLocalTerminalPaquete = vlEstacionBL.insertarPaquete(vlMsg,
                                                                     vgPreferencias.numeroTerminalLocal,
                                                                     vgPreferencias.listaPosiciones,
                                                                     DateTime.ParseExact(vgPreferencias.fechaInicioTurno,
@@ -677,7 +677,7 @@ namespace EllaLix
 
 
 
-                if ((vlMsg.comando == "AT+RA") && (idVentaTrans > 0))
+                if ((vlMsg.comando == "AT+RA") && (numeroLocalTerminalPaquete > 0))
                 {
                     IOTMensajes.MensajeVenta vlMsgVenta = new IOTMensajes.MensajeVenta(vlMsg);
 

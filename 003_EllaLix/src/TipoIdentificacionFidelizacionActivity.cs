@@ -249,46 +249,46 @@ namespace EllaLix
         private void enviarIdentificacion()
         {
             int selectedId = radiogroup.CheckedRadioButtonId;
-            RadioButton radioButtonTipoPase = radiogroup.FindViewById<RadioButton>(selectedId);
+            RadioButton radioButtonTipoDocumento = radiogroup.FindViewById<RadioButton>(selectedId);
             // Sends the enum member name, not the numeric id, as IdTipoDocumentoFid. This gives
             // null when the server id has no enum member.
-            var paramtipoDocumento = Enum.GetName(typeof(EnumTiposIdentificacion), radioButtonTipoPase.Id);
+            var paramtipoDocumento = Enum.GetName(typeof(EnumTiposIdentificacion), radioButtonTipoDocumento.Id);
             var paramIdentificacion = EditTextTipoIdentificacion.Text.Trim();
 
             if (vgPreferencias.modulosActivos.Contains("FIDTE"))
             {
-                var items = new Intent(this, typeof(ClienteFidelizacionQuadatorActivity));
-                items.PutExtra("IdTipoDocumentoFid", paramtipoDocumento);
-                items.PutExtra("DocumentoFid", paramIdentificacion);
-                this.StartActivity(items);
+                var localIntent = new Intent(this, typeof(ClienteFidelizacionQuadatorActivity));
+                localIntent.PutExtra("IdTipoDocumentoFid", paramtipoDocumento);
+                localIntent.PutExtra("DocumentoFid", paramIdentificacion);
+                this.StartActivity(localIntent);
                 this.Finish();
             }			
             else if (vgPreferencias.modulosActivos.Contains("PNCOL"))
             {
-                var items = new Intent(this, typeof(ClienteFidelizacionPuntosColombiaActivity));
-                items.PutExtra("IdTipoDocumentoFid", paramtipoDocumento);
-                items.PutExtra("DocumentoFid", paramIdentificacion);
-                this.StartActivity(items);
+                var localIntent = new Intent(this, typeof(ClienteFidelizacionPuntosColombiaActivity));
+                localIntent.PutExtra("IdTipoDocumentoFid", paramtipoDocumento);
+                localIntent.PutExtra("DocumentoFid", paramIdentificacion);
+                this.StartActivity(localIntent);
                 this.Finish();
             }
             else if (vgPreferencias.modulosActivos.Contains("FIDCA"))
             {
-                var items = new Intent(this, typeof(ClienteFidelizacionCampeonActivity));
-                items.PutExtra("IdTipoDocumentoFid", paramtipoDocumento);
-                items.PutExtra("DocumentoFid", paramIdentificacion);
-                this.StartActivity(items);
+                var localIntent = new Intent(this, typeof(ClienteFidelizacionCampeonActivity));
+                localIntent.PutExtra("IdTipoDocumentoFid", paramtipoDocumento);
+                localIntent.PutExtra("DocumentoFid", paramIdentificacion);
+                this.StartActivity(localIntent);
                 this.Finish();
             }
 
             else if (vgPreferencias.modulosActivos.Contains("LEALP"))
             {
-                var items = new Intent(this, typeof(ClienteFidelizacionLealActivity));
-                items.PutExtra("IdTipoDocumentoFid", paramtipoDocumento);
-                items.PutExtra("DocumentoFid", paramIdentificacion);
+                var localIntent = new Intent(this, typeof(ClienteFidelizacionLealActivity));
+                localIntent.PutExtra("IdTipoDocumentoFid", paramtipoDocumento);
+                localIntent.PutExtra("DocumentoFid", paramIdentificacion);
                 // Only the Leal activity receives an extra TipoLeal value, here fixed to the
                 // module code.
-                items.PutExtra("TipoLeal", "LEALP");
-                this.StartActivity(items);
+                localIntent.PutExtra("TipoLeal", "LEALP");
+                this.StartActivity(localIntent);
                 this.Finish();
             }
         }
@@ -619,8 +619,8 @@ namespace EllaLix
         {
             if (item.ItemId == Android.Resource.Id.Home)
             {
-                var items = new Intent(this, typeof(MenuHomeActivity));
-                this.StartActivity(items);
+                var localIntent = new Intent(this, typeof(MenuHomeActivity));
+                this.StartActivity(localIntent);
                 this.Finish();
                 return true;
             }
@@ -632,8 +632,8 @@ namespace EllaLix
         /// </summary>
         public override void OnBackPressed()
         {
-            var items = new Intent(this, typeof(MenuHomeActivity));
-            this.StartActivity(items);
+            var localIntent = new Intent(this, typeof(MenuHomeActivity));
+            this.StartActivity(localIntent);
             this.Finish();
         }
 

@@ -113,10 +113,10 @@ namespace EllaLix
         private void ButtonFidelizarQuadator_Click(object sender, EventArgs e)
         {
             vgPreferencias.setTipoTransaccion("EFEC");
-            var items = new Intent(this, typeof(PosicionV2Activity));
+            var localIntent = new Intent(this, typeof(PosicionV2Activity));
             //ENVIAR UN PARAMETRO
-            items.PutExtra("IdModuloSKY", "FIDTE");
-            this.StartActivity(items);
+            localIntent.PutExtra("IdModuloSKY", "FIDTE");
+            this.StartActivity(localIntent);
             this.Finish();
         }
 
@@ -156,57 +156,57 @@ namespace EllaLix
                 if (color_options[ex.Which] == "Chip")
                 {
                     vgPreferencias.setTipoTransaccion("IBUT");
-                    var items = new Intent(this, typeof(PosicionV2Activity));
-                    this.StartActivity(items);
+                    var localIntent = new Intent(this, typeof(PosicionV2Activity));
+                    this.StartActivity(localIntent);
                     this.Finish();
                 }
                 else if (color_options[ex.Which] == "Placa")
                 {
                     vgPreferencias.setTipoTransaccion("PLACA");
-                    var items = new Intent(this, typeof(PosicionV2Activity));
-                    this.StartActivity(items);
+                    var localIntent = new Intent(this, typeof(PosicionV2Activity));
+                    this.StartActivity(localIntent);
                     this.Finish();
                 }
                 else if (color_options[ex.Which] == "Documento")
                 {
                     vgPreferencias.setTipoTransaccion("CEDUL");
-                    var items = new Intent(this, typeof(PosicionV2Activity));
-                    this.StartActivity(items);
+                    var localIntent = new Intent(this, typeof(PosicionV2Activity));
+                    this.StartActivity(localIntent);
                     this.Finish();
                 }
                 else if (color_options[ex.Which] == "Tarjeta ME")
                 {
                     vgPreferencias.setTipoTransaccion("BANDA");
-                    var items = new Intent(this, typeof(PosicionV2Activity));
-                    this.StartActivity(items);
+                    var localIntent = new Intent(this, typeof(PosicionV2Activity));
+                    this.StartActivity(localIntent);
                     this.Finish();
                 }
                 else if (color_options[ex.Which] == "BANDA")
                 {
                     vgPreferencias.setTipoTransaccion("BANDA");
-                    var items = new Intent(this, typeof(PosicionV2Activity));
-                    this.StartActivity(items);
+                    var localIntent = new Intent(this, typeof(PosicionV2Activity));
+                    this.StartActivity(localIntent);
                     this.Finish();
                 }
                 else if (color_options[ex.Which] == "Consulta Saldo ME")
                 {
                     vgPreferencias.setTipoTransaccion("SALME");
-                    var items = new Intent(this, typeof(SolicitaSaldoActivity));
-                    this.StartActivity(items);
+                    var localIntent = new Intent(this, typeof(SolicitaSaldoActivity));
+                    this.StartActivity(localIntent);
                     this.Finish();
                 }
                 else if (color_options[ex.Which] == "TAG")
                 {
                     vgPreferencias.setTipoTransaccion("TAG");
-                    var items = new Intent(this, typeof(PosicionV2Activity));
-                    this.StartActivity(items);
+                    var localIntent = new Intent(this, typeof(PosicionV2Activity));
+                    this.StartActivity(localIntent);
                     this.Finish();
                 }
 				else if (color_options[ex.Which] == "RF-ID")
                 {
                     vgPreferencias.setTipoTransaccion("RF-ID");
-                    var items = new Intent(this, typeof(PosicionV2Activity));
-                    this.StartActivity(items);
+                    var localIntent = new Intent(this, typeof(PosicionV2Activity));
+                    this.StartActivity(localIntent);
                     this.Finish();
                 }
             });
@@ -221,8 +221,8 @@ namespace EllaLix
         private void ButtonTipoVentaEfectivo_Click(object sender, EventArgs e)
         {
             vgPreferencias.setTipoTransaccion("EFEC");
-            var items = new Intent(this, typeof(PosicionV2Activity));
-            this.StartActivity(items);
+            var localIntent = new Intent(this, typeof(PosicionV2Activity));
+            this.StartActivity(localIntent);
             this.Finish();
         }
 
@@ -230,8 +230,8 @@ namespace EllaLix
         {
             if (item.ItemId == Android.Resource.Id.Home)
             {
-                var items = new Intent(this, typeof(MenuHomeActivity));
-                this.StartActivity(items);
+                var localIntent = new Intent(this, typeof(MenuHomeActivity));
+                this.StartActivity(localIntent);
                 this.Finish();
                 return true;
             }
@@ -241,8 +241,8 @@ namespace EllaLix
 
         public override void OnBackPressed()
         {
-            var items = new Intent(this, typeof(MenuHomeActivity));
-            this.StartActivity(items);
+            var localIntent = new Intent(this, typeof(MenuHomeActivity));
+            this.StartActivity(localIntent);
             this.Finish();
         }
 

@@ -115,52 +115,52 @@ namespace EllaLix.Resources.Control
             }
         }
 
-        public bool solicitarLecturasVeederRoot(string pIdVeederRoot,int plIdEstacion, DateTime pHoraCorte)
+        public bool solicitarLecturasVeederRoot(string pIdVeederRoot,int pIdEstacion, DateTime pHoraCorte)
         {
             // DateTime.MinValue means no cut time was given: nothing is published and the method
             // still returns true.
             if (pHoraCorte > DateTime.MinValue)
             {
-                MQTTBL pf;
+                MQTTBL lMQTTBL;
                 try
                 {
-                    pf = new MQTTBL(mqttServer, mqttUser, mqttPass, mqttidCliente, mqttEsSSL);
+                    lMQTTBL = new MQTTBL(mqttServer, mqttUser, mqttPass, mqttidCliente, mqttEsSSL);
                 }
                 catch (Exception)
                 {
                     return false;
                 }
-                return pf.publicar("EDS", "AT+CV;Di20100;#", 1, plIdEstacion.ToString(), pIdVeederRoot) == "";
+                return lMQTTBL.publicar("EDS", "AT+CV;Di20100;#", 1, pIdEstacion.ToString(), pIdVeederRoot) == "";
             }
             return true;
         }
 
         public bool enviarSolicitudDescarguesVeederRoot(string pIdVeederRoot, int pIdEstacion, int pNumeroTanqueVeederRoot)
         {
-            MQTTBL pf;
+            MQTTBL lMQTTBL;
             try
             {
-                pf = new MQTTBL(mqttServer, mqttUser, mqttPass, mqttidCliente, mqttEsSSL);
+                lMQTTBL = new MQTTBL(mqttServer, mqttUser, mqttPass, mqttidCliente, mqttEsSSL);
             }
             catch (Exception)
             {
                 return false;
             }
-            return pf.publicar("EDS", "AT+CV;Di20C" + pNumeroTanqueVeederRoot.ToString("00") + ";#", 1, pIdEstacion.ToString(), pIdVeederRoot) == "";
+            return lMQTTBL.publicar("EDS", "AT+CV;Di20C" + pNumeroTanqueVeederRoot.ToString("00") + ";#", 1, pIdEstacion.ToString(), pIdVeederRoot) == "";
         }
         public bool enviarHoraUltimoCorteRealizado(string pIdVeederRoot, int pIdEstacion, DateTime pHoraCorteRealizado)
         {
-            MQTTBL pf;
+            MQTTBL lMQTTBL;
             try
             {
-                pf = new MQTTBL(mqttServer, mqttUser, mqttPass, mqttidCliente, mqttEsSSL);
+                lMQTTBL = new MQTTBL(mqttServer, mqttUser, mqttPass, mqttidCliente, mqttEsSSL);
             }
             catch (Exception)
             {
                 return false;
             }
             // Only hours and minutes of the cut time are sent, in 24-hour form.
-            return pf.publicar("EDS", "RCORT;"+pHoraCorteRealizado.ToString("HH:mm"), 1, pIdEstacion.ToString(), pIdVeederRoot) == "";
+            return lMQTTBL.publicar("EDS", "RCORT;"+pHoraCorteRealizado.ToString("HH:mm"), 1, pIdEstacion.ToString(), pIdVeederRoot) == "";
         }
         
         public bool enviarHeartbeat(string imei, string pIdEstacion, string pActivity)
@@ -190,17 +190,17 @@ namespace EllaLix.Resources.Control
 
         public bool solicitarUltimoCorteRealizado(string imei,string pIdEstacion)
         {
-            MQTTBL pf;
+            MQTTBL lMQTTBL;
             try
             {
-                pf = new MQTTBL(mqttServer, mqttUser, mqttPass, mqttidCliente, mqttEsSSL);
+                lMQTTBL = new MQTTBL(mqttServer, mqttUser, mqttPass, mqttidCliente, mqttEsSSL);
             }
             catch (Exception)
             {
                 return false;
             }
             string lError = "";
-            lError = pf.publicar("EDS", "CCORT", 1, pIdEstacion, imei);
+            lError = lMQTTBL.publicar("EDS", "CCORT", 1, pIdEstacion, imei);
             if(lError == "")
             {
                 return true;
@@ -214,10 +214,10 @@ namespace EllaLix.Resources.Control
         public string limpiaVariablesDispensador(string pIdDispensador, string pIdEstacion)
         {
             string lSolicitud = "";
-            MQTTBL pf;
+            MQTTBL lMQTTBL;
             try
             {
-                pf = new MQTTBL(mqttServer, mqttUser, mqttPass, mqttidCliente, mqttEsSSL);
+                lMQTTBL = new MQTTBL(mqttServer, mqttUser, mqttPass, mqttidCliente, mqttEsSSL);
             }
             catch (Exception ex)
             {
@@ -226,7 +226,7 @@ namespace EllaLix.Resources.Control
                 return "1. " + ex.Message;
             }
             // Published with QoS 0, unlike most commands here, so delivery is not acknowledged.
-            lSolicitud = pf.publicar("EDS", "AT+CS;D0;#", 0, pIdEstacion, pIdDispensador);
+            lSolicitud = lMQTTBL.publicar("EDS", "AT+CS;D0;#", 0, pIdEstacion, pIdDispensador);
             if (lSolicitud == "")
             {
                 return "";

@@ -170,8 +170,8 @@ namespace EllaLix.Resources.Control
             {
                 string sSecretKey = "<ENCRYPTION_PASSPHRASE>";
                 byte[] key;
-                byte[] keyArray;
-                byte[] Arreglo = UTF8Encoding.UTF8.GetBytes(texto);
+                byte[] bytesCifrados;
+                byte[] bytesTexto = UTF8Encoding.UTF8.GetBytes(texto);
 
                 MD5CryptoServiceProvider hashmd5 = new MD5CryptoServiceProvider();
                 key = hashmd5.ComputeHash(UTF8Encoding.UTF8.GetBytes(sSecretKey));
@@ -183,9 +183,9 @@ namespace EllaLix.Resources.Control
                 tdes.Padding = PaddingMode.PKCS7;
 
                 ICryptoTransform cTransform = tdes.CreateEncryptor();
-                keyArray = cTransform.TransformFinalBlock(Arreglo, 0, Arreglo.Length);
+                bytesCifrados = cTransform.TransformFinalBlock(bytesTexto, 0, bytesTexto.Length);
                 tdes.Clear();
-                texto = Convert.ToBase64String(keyArray, 0, keyArray.Length);
+                texto = Convert.ToBase64String(bytesCifrados, 0, bytesCifrados.Length);
 
 
             }
@@ -520,7 +520,7 @@ namespace EllaLix.Resources.Control
                 }
 
             }
-            catch (Exception crror)
+            catch (Exception)
             {
                 Islero vlIslerolocal = traerIslero(pUsuario, pClave, pIdEstacion);
                 if (vlIslerolocal.idEstacion == pIdEstacion)
@@ -1048,8 +1048,8 @@ namespace EllaLix.Resources.Control
             string passwd = "";
             if (estacionWS.mqttPass != "")
             {
-                Encripcion.Encrypter.EncriptionHelper encrepter = new Encripcion.Encrypter.EncriptionHelper();
-                passwd = encrepter.Decrypt(estacionWS.mqttPass);
+                Encripcion.Encrypter.EncriptionHelper vlEncriptador = new Encripcion.Encrypter.EncriptionHelper();
+                passwd = vlEncriptador.Decrypt(estacionWS.mqttPass);
             }
 
             estacionLocal.mqttPass = passwd;
@@ -1399,13 +1399,13 @@ namespace EllaLix.Resources.Control
                         idVentaLocal = vlVenta.idVentaLocal;
                         estacionDA.ActualizarInventarioGrado(vlVenta.idGrado, vlVenta.volumen);
                         //Sincronización de la Venta al servidor
-                        SincronizadorBL vlSincronizadorBL1 = new SincronizadorBL(_urlServidorWS, pMqttServer, pMqttUser, pMqttPass,
+                        SincronizadorBL vlSincronizadorBL = new SincronizadorBL(_urlServidorWS, pMqttServer, pMqttUser, pMqttPass,
                             pIdEstacion, pListaPosiciones, 0, "", pMqttEsSSL, cerrarTurnoEnCorte);
                         Thread vlHilo = new Thread(delegate ()
                         {
-                            vlSincronizadorBL1.VentaIdSmartBeagle();
+                            vlSincronizadorBL.VentaIdSmartBeagle();
                             var ret = ecotest(pIpWebService);
-                            if (ret == true) vlSincronizadorBL1.iniciaSincronizacion(false, "", pIpWebService);
+                            if (ret == true) vlSincronizadorBL.iniciaSincronizacion(false, "", pIpWebService);
                         });
                         vlHilo.Start();
 
@@ -1807,8 +1807,8 @@ namespace EllaLix.Resources.Control
         public DataSet traerFormasPagoPorTurnoAsDataSet(int pIdTurnoLocal)
         {
             EstacionDA estacionDA = new EstacionDA();
-            List<PagoVenta> lstConsignacionesTurno = estacionDA.traerFormasPagoPorTurno(pIdTurnoLocal);
-            DataSet dataSet = CreateDataSet(lstConsignacionesTurno);
+            List<PagoVenta> lstPagosVenta = estacionDA.traerFormasPagoPorTurno(pIdTurnoLocal);
+            DataSet dataSet = CreateDataSet(lstPagosVenta);
             return dataSet;
         }
 
