@@ -142,7 +142,6 @@ namespace EllaLix
 
                 //Añadimos el encabezado del mensaje.
                 string Encab = "";
-                Encab += "";
                 Encab += "" + (char)27 + (char)97 + (char)0;
                 MensajeImprimir = Encab + MensajeImprimir;
 
@@ -325,7 +324,6 @@ namespace EllaLix
                 {
                     //Añadimos el encabezado
                     string Encab = "";
-                    Encab += "";
                     Encab += "" + (char)27 + (char)97 + (char)0;
                     temp = Encab + temp;
                 }
@@ -494,7 +492,6 @@ namespace EllaLix
                 IPEndPoint remoteEP = new IPEndPoint(ip, 9100);
                 printerSocket.Connect(remoteEP);
                 string Encab = "";
-                Encab += "";
                 Encab += "" + (char)27 + (char)97 + (char)0;
                 MensajeImprimir = Encab + MensajeImprimir;
 
@@ -713,7 +710,6 @@ namespace EllaLix
                 if (mmDevice.Name.StartsWith("Printer0"))
                 {
                     string Encab = "";
-                    Encab += "";
                     Encab += "" + (char)27 + (char)97 + (char)0;
                     temp = Encab + temp;
                 }

@@ -94,7 +94,7 @@ namespace EllaLix
         {
             base.OnActivityResult(requestCode, resultCode, data);
 
-            if ((int)resultCode == (int)Result.Ok)
+            if (resultCode == Result.Ok)
             {
                 // A result of Ok is assumed to come with data. A null Intent would throw here.
                 string result = data.GetStringExtra("result");

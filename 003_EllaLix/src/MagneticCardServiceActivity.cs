@@ -63,7 +63,7 @@ namespace EllaLix
 
             // -1 is Android's Result.Ok. Any other code, such as a cancel, forwards nothing. The
             // requestCode is not checked, so both card readers return through this same path.
-            if ((int)resultCode == -1)
+            if (resultCode == Result.Ok)
             {
                 string resultado = data.GetStringExtra("result");
                 string track2 = data.GetStringExtra("track2");

@@ -71,7 +71,7 @@ namespace EllaLix
 
         private void checkPermission()
         {
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 23)
+            if (Android.OS.Build.VERSION.SdkInt >= BuildVersionCodes.M)
             {
                 if (CheckSelfPermission(Manifest.Permission.ReadExternalStorage) != Android.Content.PM.Permission.Granted
                     || CheckSelfPermission(Manifest.Permission.WriteExternalStorage) != Android.Content.PM.Permission.Granted)
@@ -1014,7 +1014,7 @@ namespace EllaLix
                 webClient.Credentials = new NetworkCredential("<USERNAME>", "<PASSWORD>");
                 webClient.DownloadFile( ((Java.Lang.Object) url).ToString(), ((Java.Lang.Object)apkStorage).ToString());
 
-                if ((int)Android.OS.Build.VERSION.SdkInt > 23)
+                if (Android.OS.Build.VERSION.SdkInt > BuildVersionCodes.M)
                 {
                     var apkUri = FileProvider.GetUriForFile(this.ApplicationContext, this.PackageName, apkStorage);
 

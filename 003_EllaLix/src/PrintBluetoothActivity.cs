@@ -190,7 +190,6 @@ namespace EllaLix
 				if (mmDevice.Name.StartsWith("Printer0"))
 				{
 					string cadena_salida = "";
-					cadena_salida += "";
 					//Alineación a la izquierda
 					cadena_salida += "\x1B\x61\x00";
 					MensajeImprimirVenta = cadena_salida + MensajeImprimirVenta;

@@ -407,7 +407,7 @@ namespace EllaLix
             timer.Stop();
             timer.Start();
 
-            if ((int)resultCode == (int)Result.Ok)
+            if (resultCode == Result.Ok)
             {
                 int selectedId = radiogroup.CheckedRadioButtonId;
                 RadioButton rb = FindViewById<RadioButton>(selectedId);

@@ -620,8 +620,7 @@ namespace EllaLix.Resources.Control
             token.dato1 = dato1;
             token.Password = Encriptar(token.UserName + token.dato1 + vlStrKey);
             wsSkuDroid.AuthHeaderValue = token;
-            var retresoluciofacturacion = new ResolucionPOSModel();
-            retresoluciofacturacion = wsSkuDroid.traerFacturacionEstacion(idEstacion, idVentaLocal);
+            var retresoluciofacturacion = wsSkuDroid.traerFacturacionEstacion(idEstacion, idVentaLocal);
             var resolucion = new ResolucionModel()
             {
                 IdResolucion = retresoluciofacturacion.IdResolucionFacturacion,
