@@ -93,7 +93,9 @@ namespace EllaLix
 
             vlVersion = Android.App.Application.Context.ApplicationContext.PackageManager.GetPackageInfo(Android.App.Application.Context.ApplicationContext.PackageName, 0).VersionName.ToString();
 
-            iniciarServicio("Inicia Servicio " + vlVersion);
+            // conectarMQTT retries until the broker answers, so it runs off the main thread.
+            iniciandoServicio = true;
+            new Thread(() => iniciarServicio("Inicia Servicio " + vlVersion)).Start();
             return StartCommandResult.Sticky;
         }
 
@@ -393,7 +395,8 @@ namespace EllaLix
                     return;
                 }
                     mqttClient.ConnectionClosed -= EventClosed;
-                    iniciarServicio(pMotivo);
+                    iniciandoServicio = true;
+                    new Thread(() => iniciarServicio(pMotivo)).Start();
             }
             if (wl.IsHeld)
                 wl.Release();

@@ -207,5 +207,36 @@ namespace EllaLix.Tests
                 Assert.Equal(1, db.ExecuteScalar<int>("SELECT COUNT(*) FROM PagoVenta WHERE idVentaLocal = ?", vlVenta.idVentaLocal));
             }
         }
+
+        // A broker that stops answering: the ping alarm (every 10 s) times out after 10 s and SkyService reconnects until the
+        // broker answers again, while the screen keeps answering.
+        [Fact]
+        public void SkyServiceReconectaSinDetenerLaPantalla()
+        {
+            sesion("click ButtonSync\nwait 4\n");
+            using (var host = iniciar(Terminal, false))
+            {
+                var salida = new StringBuilder();
+                host.OutputDataReceived += (s, e) => { lock (salida) salida.AppendLine(e.Data); };
+                host.BeginOutputReadLine();
+                host.StandardInput.Write("wait 3\n");
+                Thread.Sleep(5000);
+                Process.Start("pkill", "-STOP -x mosquitto").WaitForExit();
+                try
+                {
+                    Thread.Sleep(25000);
+                    host.StandardInput.Write("show\n");
+                    for (int i = 0; i < 50 && !salida.ToString().Contains("== MainActivity"); i++) Thread.Sleep(100);
+                    Assert.Contains("== MainActivity", salida.ToString());
+                }
+                finally
+                {
+                    Process.Start("pkill", "-CONT -x mosquitto").WaitForExit();
+                }
+                host.StandardInput.Write("quit\n");
+                host.StandardInput.Close();
+                host.WaitForExit();
+            }
+        }
     }
 }
