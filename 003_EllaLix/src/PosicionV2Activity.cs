@@ -388,6 +388,8 @@ namespace EllaLix
 			}
 			catch (Exception ex)
 			{
+				RunOnUiThread(() => Toast.MakeText(this, ex.Message, ToastLength.Short).Show());
+				this.habilitarBotonesTodos(true);
 			}
 		}
 		//*************************************************************************************
@@ -453,6 +455,7 @@ namespace EllaLix
 			}
 			catch (Exception ex)
 			{
+				RunOnUiThread(() => Toast.MakeText(this, ex.Message, ToastLength.Short).Show());
 			}
 		}
 		public override bool OnOptionsItemSelected(IMenuItem item)
