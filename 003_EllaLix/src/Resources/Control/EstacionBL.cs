@@ -2235,7 +2235,7 @@ namespace EllaLix.Resources.Control
                 token.Password = Encriptar(token.UserName + token.dato1 + vlStrKey);
                 wsSkuDroid.AuthHeaderValue = token;
                 retorno = wsSkuDroid.insertarVentaCredibanco(vlVentaWeb, pIdTransaccion, pIdRespuestaTransaccion, pDataRespuesta);
-                return true;
+                return retorno;
 
             }
             catch (Exception ex)
